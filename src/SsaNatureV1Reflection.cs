@@ -1,0 +1,78 @@
+#pragma warning disable 1591, 0612, 3021, 8981
+#region Designer generated code
+
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+using scg = global::System.Collections.Generic;
+
+namespace App.Grpc.Protobuf.DrameTro.v1 {
+
+  /// <summary>Holder for reflection information generated from drametro/v1/ssa-nature-v1.proto</summary>
+  public static partial class SsaNatureV1Reflection {
+    #region Descriptor
+
+    /// <summary>FileDescriptor for drametro/v1/ssa-nature-v1.proto</summary>
+    public static pbr::FileDescriptor Descriptor {
+      // Never null to callers, because the static constructor assigns the field before any read.
+      get { return descriptor; }
+    }
+    private static pbr::FileDescriptor descriptor;
+
+    /// <summary>
+    /// The CLR runs this static constructor once, before the first access to Descriptor, so the
+    /// descriptor is built lazily and only once.
+    /// </summary>
+    static SsaNatureV1Reflection() {
+      // The string is a serialized descriptor and must be byte-exact. Any exception thrown while
+      // decoding or building it surfaces as a TypeInitializationException, and every later access
+      // to this class fails too.
+      byte[] descriptorData = global::System.Convert.FromBase64String(
+          string.Concat(
+            "CilhcGkvc2FuZWRmaW5hbmNpYWwvdjEvc3NhLW5hdHVyZS12MS5wcm90bxIV",
+            "YXBpLnNhbmVkZmluYW5jaWFsLnYxGi5hcGkvc2FuZWRmaW5hbmNpYWwvdjEv",
+            "c3NhLW5hdHVyZS12MS1kdG9zLnByb3RvGh9hcGkvY29tbW9uL3YxL2NvbW1v",
+            "bi1kdG9zLnByb3RvMpYJCgtTc2FOYXR1cmVWMRJkCgNBZGQSLS5hcGkuc2Fu",
+            "ZWRmaW5hbmNpYWwudjEuZHRvLkFkZFNzYU5hdHVyZVJlcUR0bxouLmFwaS5z",
+            "YW5lZGZpbmFuY2lhbC52MS5kdG8uU3NhTmF0dXJlUmVzTWVzc2FnZRJqCgZV",
+            "cGRhdGUSMC5hcGkuc2FuZWRmaW5hbmNpYWwudjEuZHRvLlVwZGF0ZVNzYU5h",
+            "dHVyZVJlcUR0bxouLmFwaS5zYW5lZGZpbmFuY2lhbC52MS5kdG8uU3NhTmF0",
+            "dXJlUmVzTWVzc2FnZRJjCgZEZWxldGUSKS5hcGkuY29tbW9uLnYxLmR0by5D",
+            "b21tb25BY3Rpb25CeUlkUmVxRHRvGi4uYXBpLnNhbmVkZmluYW5jaWFsLnYx",
+            "LmR0by5Tc2FOYXR1cmVSZXNNZXNzYWdlEmQKB0dldEJ5SWQSKS5hcGkuY29t",
+            "bW9uLnYxLmR0by5Db21tb25BY3Rpb25CeUlkUmVxRHRvGi4uYXBpLnNhbmVk",
+            "ZmluYW5jaWFsLnYxLmR0by5Tc2FOYXR1cmVSZXNNZXNzYWdlEmMKBkdldEFs",
+            "bBIlLmFwaS5jb21tb24udjEuZHRvLkNvbW1vbkdldEFsbFJlcUR0bxoyLmFw",
+            "aS5zYW5lZGZpbmFuY2lhbC52MS5kdG8uU3NhTmF0dXJlTGlzdFJlc01lc3Nh",
+            "Z2USZQoHR2V0UGFnZRImLmFwaS5jb21tb24udjEuZHRvLkNvbW1vbkdldFBh",
+            "Z2VSZXFEdG8aMi5hcGkuc2FuZWRmaW5hbmNpYWwudjEuZHRvLlNzYU5hdHVy",
+            "ZVBhZ2VSZXNNZXNzYWdlEm0KC0dldEFsbEJ5SWRzEiouYXBpLmNvbW1vbi52",
+            "MS5kdG8uQ29tbW9uQWN0aW9uQnlJZHNSZXFEdG8aMi5hcGkuc2FuZWRmaW5h",
+            "bmNpYWwudjEuZHRvLlNzYU5hdHVyZUxpc3RSZXNNZXNzYWdlEmgKDUxvb2t1",
+            "cEdldEJ5SWQSKS5hcGkuY29tbW9uLnYxLmR0by5Db21tb25BY3Rpb25CeUlk",
+            "UmVxRHRvGiwuYXBpLmNvbW1vbi52MS5kdG8uQ29tbW9uTG9va3VwUmVzRHRv",
+            "TWVzc2FnZRJpCg1Mb29rdXBHZXRQYWdlEiYuYXBpLmNvbW1vbi52MS5kdG8u",
+            "Q29tbW9uR2V0UGFnZVJlcUR0bxowLmFwaS5jb21tb24udjEuZHRvLkNvbW1v",
+            "bkxvb2t1cFBhZ2VSZXNEdG9NZXNzYWdlEmcKDExvb2t1cEdldEFsbBIlLmFw",
+            "aS5jb21tb24udjEuZHRvLkNvbW1vbkdldEFsbFJlcUR0bxowLmFwaS5jb21t",
+            "b24udjEuZHRvLkNvbW1vbkxvb2t1cExpc3RSZXNEdG9NZXNzYWdlEnEKEUxv",
+            "b2t1cEdldEFsbEJ5SWRzEiouYXBpLmNvbW1vbi52MS5kdG8uQ29tbW9uQWN0",
+            "aW9uQnlJZHNSZXFEdG8aMC5hcGkuY29tbW9uLnYxLmR0by5Db21tb25Mb29r",
+            "dXBMaXN0UmVzRHRvTWVzc2FnZUJ+qgIjQXBwLkdycGMuUHJvdG9idWYuU2Fu",
+            "ZWRGaW5hbmNpYWwudjHKAiNBcHBcR3JwY1xQcm90b2J1ZlxTYW5lZEZpbmFu",
+            "Y2lhbFx2MeICL0FwcFxHcnBjXFByb3RvYnVmXFNhbmVkRmluYW5jaWFsXHYx",
+            "XEdQQk1ldGFkYXRhYgZwcm90bzM="));
+      // The dependency descriptors must be the files the serialized descriptor imports, because
+      // its type references are resolved against them. Reading their Descriptor properties
+      // initializes those classes first. The three nulls mean no message, enum or extension types
+      // are mapped to CLR classes from this file.
+      descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+          new pbr::FileDescriptor[] { global::App.Grpc.Protobuf.DrameTro.v1.DTO.SsaNatureV1DtosReflection.Descriptor, global::App.Grpc.Protobuf.Common.v1.DTO.CommonDtosReflection.Descriptor, },
+          new pbr::GeneratedClrTypeInfo(null, null, null));
+    }
+    #endregion
+
+  }
+}
+
+#endregion Designer generated code
