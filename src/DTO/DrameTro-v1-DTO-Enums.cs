@@ -179,92 +179,6 @@ public enum FinancialPerformanceBridgeStep {
   [pbr::OriginalName("FINANCIAL_PERFORMANCE_BRIDGE_STEP_ACTUAL_NET_PROFIT")] ActualNetProfit = 9,
 }
 
-public enum FinancialReportTypes {
-  /// <summary>
-  /// Na is zero, so a message that omits the report type reads as Na.
-  /// </summary>
-  [pbr::OriginalName("FinancialReportTypes_NA")] Na = 0,
-  [pbr::OriginalName("FinancialReportTypes_BL")] Bl = 1,
-  [pbr::OriginalName("FinancialReportTypes_PL")] Pl = 2,
-}
-
-public enum GLPeriodBalanceRebuildTypeEnum {
-  /// <summary>
-  /// Unknown is zero, so a message that omits the rebuild type reads as Unknown, never as ByYear.
-  /// </summary>
-  [pbr::OriginalName("GLPeriodBalanceRebuildTypeEnum_Unknown")] Unknown = 0,
-  [pbr::OriginalName("GLPeriodBalanceRebuildTypeEnum_ByYear")] ByYear = 1,
-  [pbr::OriginalName("GLPeriodBalanceRebuildTypeEnum_ByPeriod")] ByPeriod = 2,
-}
-
-public enum GenerateEntriesEnum {
-  /// <summary>
-  /// The member keeps the GenerateEntries prefix because the value name does not begin with the
-  /// enum's own name. The unprefixed names below share the package scope, as with the journal
-  /// states.
-  /// </summary>
-  [pbr::OriginalName("GenerateEntries_NA")] GenerateEntriesNa = 0,
-  [pbr::OriginalName("ON_BILL_VALIDATION")] OnBillValidation = 1,
-  [pbr::OriginalName("MANUALLY_AND_GROUPED")] ManuallyAndGrouped = 2,
-}
-
-/// <summary>
-/// These value names carry no enum prefix. Protobuf enum values share one scope across their
-/// package, so no other enum there may also use Template, Draft, Closed, Approved or Posted.
-/// </summary>
-public enum JournalEntryStatusEnum {
-  [pbr::OriginalName("JournalEntryStatus_NA")] JournalEntryStatusNa = 0,
-  [pbr::OriginalName("Template")] Template = 1,
-  [pbr::OriginalName("Draft")] Draft = 2,
-  [pbr::OriginalName("Closed")] Closed = 3,
-  [pbr::OriginalName("Approved")] Approved = 4,
-  [pbr::OriginalName("Posted")] Posted = 5,
-}
-
-public enum JournalVoucherTypesEnum {
-  [pbr::OriginalName("JournalVoucherTypes_NA")] JournalVoucherTypesNa = 0,
-  [pbr::OriginalName("OpeningBalances")] OpeningBalances = 1,
-  [pbr::OriginalName("ClosingEntries")] ClosingEntries = 2,
-  [pbr::OriginalName("AdjustmentEntries")] AdjustmentEntries = 3,
-  [pbr::OriginalName("CorrectionEntries")] CorrectionEntries = 4,
-  [pbr::OriginalName("TransferEntries")] TransferEntries = 5,
-}
-
-public enum LogisticRelationsEnum {
-  /// <summary>
-  /// The finance block runs from 1 to 10 and the core sys block from 11 to 17. New kinds must take
-  /// numbers after 17, not gaps inside either block.
-  /// </summary>
-  [pbr::OriginalName("LogisticRelationsEnum_Unknown")] Unknown = 0,
-  /// <summary>
-  ///finance
-  /// </summary>
-  [pbr::OriginalName("LogisticRelationsEnum_Department")] Department = 1,
-  [pbr::OriginalName("LogisticRelationsEnum_Employee")] Employee = 2,
-  [pbr::OriginalName("LogisticRelationsEnum_Item")] Item = 3,
-  [pbr::OriginalName("LogisticRelationsEnum_ItemGroup")] ItemGroup = 4,
-  [pbr::OriginalName("LogisticRelationsEnum_ItemGroupType")] ItemGroupType = 5,
-  [pbr::OriginalName("LogisticRelationsEnum_ProductLine")] ProductLine = 6,
-  [pbr::OriginalName("LogisticRelationsEnum_ProductClass")] ProductClass = 7,
-  [pbr::OriginalName("LogisticRelationsEnum_ProductType")] ProductType = 8,
-  [pbr::OriginalName("LogisticRelationsEnum_Location")] Location = 9,
-  [pbr::OriginalName("LogisticRelationsEnum_Warehouse")] Warehouse = 10,
-  /// <summary>
-  ///core sys
-  /// </summary>
-  [pbr::OriginalName("LogisticRelationsEnum_BusinessPartnerType")] BusinessPartnerType = 11,
-  [pbr::OriginalName("LogisticRelationsEnum_Channel")] Channel = 12,
-  [pbr::OriginalName("LogisticRelationsEnum_IndustryCode")] IndustryCode = 13,
-  [pbr::OriginalName("LogisticRelationsEnum_LineOfBusiness")] LineOfBusiness = 14,
-  [pbr::OriginalName("LogisticRelationsEnum_AdjustmentReason")] AdjustmentReason = 15,
-  /// <summary>
-  /// The C# member is BpartnerGroup while the wire name keeps BPartnerGroup, because the generator
-  /// recases the name.
-  /// </summary>
-  [pbr::OriginalName("LogisticRelationsEnum_BPartnerGroup")] BpartnerGroup = 16,
-  [pbr::OriginalName("LogisticRelationsEnum_CostComponent")] CostComponent = 17,
-}
-
 public enum ManufacturingQuantityBasis {
   [pbr::OriginalName("MANUFACTURING_QUANTITY_BASIS_UNSPECIFIED")] Unspecified = 0,
   [pbr::OriginalName("MANUFACTURING_QUANTITY_BASIS_TONNES")] Tonnes = 1,
@@ -281,14 +195,6 @@ public enum ManufacturingVarianceStatus {
   [pbr::OriginalName("MANUFACTURING_VARIANCE_STATUS_LOW_EFFICIENCY")] LowEfficiency = 5,
   [pbr::OriginalName("MANUFACTURING_VARIANCE_STATUS_AHEAD_OF_PLAN")] AheadOfPlan = 6,
   [pbr::OriginalName("MANUFACTURING_VARIANCE_STATUS_ON_PLAN")] OnPlan = 7,
-}
-
-public enum MappingStatusesEnum {
-  [pbr::OriginalName("MappingStatusesEnum_Unknown")] Unknown = 0,
-  [pbr::OriginalName("MappingStatusesEnum_New")] New = 1,
-  [pbr::OriginalName("MappingStatusesEnum_Checked")] Checked = 2,
-  [pbr::OriginalName("MappingStatusesEnum_Active")] Active = 3,
-  [pbr::OriginalName("MappingStatusesEnum_NotActive")] NotActive = 4,
 }
 
 public enum MobileDashboardChartBucket {
@@ -316,24 +222,6 @@ public enum MobileDashboardPeriod {
   [pbr::OriginalName("MOBILE_DASHBOARD_PERIOD_LAST_3_YEARS")] Last3Years = 8,
 }
 
-/// <summary>
-/// These names are unprefixed too, so Customer, Supplier and Shareholder cannot be value names in
-/// any other enum in the package.
-/// </summary>
-public enum PartyTypesEnum {
-  [pbr::OriginalName("PartyTypes_NA")] PartyTypesNa = 0,
-  [pbr::OriginalName("Customer")] Customer = 1,
-  [pbr::OriginalName("Supplier")] Supplier = 2,
-  [pbr::OriginalName("Shareholder")] Shareholder = 3,
-}
-
-public enum PeriodTypesEnum {
-  [pbr::OriginalName("PeriodTypesEnum_Unknown")] Unknown = 0,
-  [pbr::OriginalName("PeriodTypesEnum_Fiscal")] Fiscal = 1,
-  [pbr::OriginalName("PeriodTypesEnum_Tax")] Tax = 2,
-  [pbr::OriginalName("PeriodTypesEnum_Reporting")] Reporting = 3,
-}
-
 public enum ProcurementSupplierStatus {
   [pbr::OriginalName("PROCUREMENT_SUPPLIER_STATUS_UNSPECIFIED")] Unspecified = 0,
   [pbr::OriginalName("PROCUREMENT_SUPPLIER_STATUS_CRITICAL_SINGLE_SOURCE")] CriticalSingleSource = 1,
@@ -345,6 +233,5 @@ public enum ProcurementSupplierStatus {
 }
 
 #endregion
-
 
 }

@@ -6,44 +6,6 @@ using grpc = global::Grpc.Core;
 namespace App.Grpc.Protobuf.DrameTro.v1.DTO {
 
   #region Enums
-  /// <summary>
-  /// Only the numbers travel in binary messages, so renumbering or reusing one breaks peers that
-  /// use the other numbering. The OriginalName strings are the names JSON formatting and parsing
-  /// use.
-  /// </summary>
-  public enum YearClosureKindsEnum {
-    /// <summary>
-    /// Zero is what an unset field reads as, so Unknown also stands for "not given".
-    /// </summary>
-    [global::Google.Protobuf.Reflection.OriginalName("YearClosureKindsEnum_Unknown")] Unknown = 0,
-    [global::Google.Protobuf.Reflection.OriginalName("YearClosureKindsEnum_Provisional")] Provisional = 1,
-    [global::Google.Protobuf.Reflection.OriginalName("YearClosureKindsEnum_Final")] Final = 2,
-  }
-
-  /// <summary>
-  /// Proto3 does not send a zero value, so a request that leaves this field unset reads as Throw.
-  /// Here the default is an action, not an "unknown" placeholder.
-  /// </summary>
-  public enum RecordExistsStrategies {
-    [global::Google.Protobuf.Reflection.OriginalName("Throw")] Throw = 0,
-    [global::Google.Protobuf.Reflection.OriginalName("DeleteAll")] DeleteAll = 1,
-    [global::Google.Protobuf.Reflection.OriginalName("ReplaceAll")] ReplaceAll = 2,
-    [global::Google.Protobuf.Reflection.OriginalName("Update")] Update = 3,
-  }
-
-  public enum ReconciliationGroupsEnum {
-    [global::Google.Protobuf.Reflection.OriginalName("ReconciliationGroupsEnum_Unknown")] Unknown = 0,
-    [global::Google.Protobuf.Reflection.OriginalName("ReconciliationGroupsEnum_Inventory")] Inventory = 1,
-    /// <summary>
-    /// The member is spelt Cogs but the protocol name keeps the capitals, so JSON carries the
-    /// attribute's spelling.
-    /// </summary>
-    [global::Google.Protobuf.Reflection.OriginalName("ReconciliationGroupsEnum_COGS")] Cogs = 2,
-    [global::Google.Protobuf.Reflection.OriginalName("ReconciliationGroupsEnum_EndAccount")] EndAccount = 3,
-    [global::Google.Protobuf.Reflection.OriginalName("ReconciliationGroupsEnum_Transit")] Transit = 4,
-    [global::Google.Protobuf.Reflection.OriginalName("ReconciliationGroupsEnum_Interim")] Interim = 5,
-    [global::Google.Protobuf.Reflection.OriginalName("ReconciliationGroupsEnum_Accrual")] Accrual = 6,
-  }
 
   /// <summary>
   /// A number from a peer that is not listed here still arrives, held as a bare integer outside the
