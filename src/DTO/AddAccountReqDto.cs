@@ -192,11 +192,11 @@ public sealed class AddAccountReqDto : pb::IMessage<AddAccountReqDto>
   /// <summary>Field number for the "drOrCrSide" field.</summary>
   public const int DrOrCrSideFieldNumber = 9;
   /// <summary>
-  /// DrOrCrSide.None is the unset value. It is never written, and after a round trip it cannot be
+  /// DrOrCrSide.Na is the unset value. It is never written, and after a round trip it cannot be
   /// told apart from not setting the field. The other enums behave the same with their own zero
   /// members.
   /// </summary>
-  private global::App.Grpc.Protobuf.DrameTro.v1.DTO.DrOrCrSide drOrCrSide_ = global::App.Grpc.Protobuf.DrameTro.v1.DTO.DrOrCrSide.None;
+  private global::App.Grpc.Protobuf.DrameTro.v1.DTO.DrOrCrSide drOrCrSide_ = global::App.Grpc.Protobuf.DrameTro.v1.DTO.DrOrCrSide.Na;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public global::App.Grpc.Protobuf.DrameTro.v1.DTO.DrOrCrSide DrOrCrSide {
@@ -208,7 +208,7 @@ public sealed class AddAccountReqDto : pb::IMessage<AddAccountReqDto>
 
   /// <summary>Field number for the "reportType" field.</summary>
   public const int ReportTypeFieldNumber = 10;
-  private global::App.Grpc.Protobuf.DrameTro.v1.DTO.FinancialReportTypes reportType_ = global::App.Grpc.Protobuf.DrameTro.v1.DTO.FinancialReportTypes.UnknownFrt;
+  private global::App.Grpc.Protobuf.DrameTro.v1.DTO.FinancialReportTypes reportType_ = global::App.Grpc.Protobuf.DrameTro.v1.DTO.FinancialReportTypes.Na;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public global::App.Grpc.Protobuf.DrameTro.v1.DTO.FinancialReportTypes ReportType {
@@ -359,7 +359,7 @@ public sealed class AddAccountReqDto : pb::IMessage<AddAccountReqDto>
 
   /// <summary>Field number for the "blockingStatus" field.</summary>
   public const int BlockingStatusFieldNumber = 22;
-  private global::App.Grpc.Protobuf.DrameTro.v1.DTO.BlockingStatusesEnum blockingStatus_ = global::App.Grpc.Protobuf.DrameTro.v1.DTO.BlockingStatusesEnum.None;
+  private global::App.Grpc.Protobuf.DrameTro.v1.DTO.BlockingStatusesEnum blockingStatus_ = global::App.Grpc.Protobuf.DrameTro.v1.DTO.BlockingStatusesEnum.Unknown;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public global::App.Grpc.Protobuf.DrameTro.v1.DTO.BlockingStatusesEnum BlockingStatus {
@@ -395,7 +395,7 @@ public sealed class AddAccountReqDto : pb::IMessage<AddAccountReqDto>
 
   /// <summary>Field number for the "currencyBase" field.</summary>
   public const int CurrencyBaseFieldNumber = 25;
-  private global::App.Grpc.Protobuf.DrameTro.v1.DTO.CurrencyBaseTypesEnum currencyBase_ = global::App.Grpc.Protobuf.DrameTro.v1.DTO.CurrencyBaseTypesEnum.UnknownCbt;
+  private global::App.Grpc.Protobuf.DrameTro.v1.DTO.CurrencyBaseTypesEnum currencyBase_ = global::App.Grpc.Protobuf.DrameTro.v1.DTO.CurrencyBaseTypesEnum.Unknown;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public global::App.Grpc.Protobuf.DrameTro.v1.DTO.CurrencyBaseTypesEnum CurrencyBase {
@@ -407,7 +407,7 @@ public sealed class AddAccountReqDto : pb::IMessage<AddAccountReqDto>
 
   /// <summary>Field number for the "currencyAnalysis" field.</summary>
   public const int CurrencyAnalysisFieldNumber = 26;
-  private global::App.Grpc.Protobuf.DrameTro.v1.DTO.CurrencyAnalysisTypesEnum currencyAnalysis_ = global::App.Grpc.Protobuf.DrameTro.v1.DTO.CurrencyAnalysisTypesEnum.UnknownCat;
+  private global::App.Grpc.Protobuf.DrameTro.v1.DTO.CurrencyAnalysisTypesEnum currencyAnalysis_ = global::App.Grpc.Protobuf.DrameTro.v1.DTO.CurrencyAnalysisTypesEnum.Unknown;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public global::App.Grpc.Protobuf.DrameTro.v1.DTO.CurrencyAnalysisTypesEnum CurrencyAnalysis {
@@ -691,8 +691,8 @@ public sealed class AddAccountReqDto : pb::IMessage<AddAccountReqDto>
     if (foreignName_ != null) hash ^= ForeignName.GetHashCode();
     if (searchKey_ != null) hash ^= SearchKey.GetHashCode();
     if (CompanyId.Length != 0) hash ^= CompanyId.GetHashCode();
-    if (DrOrCrSide != global::App.Grpc.Protobuf.DrameTro.v1.DTO.DrOrCrSide.None) hash ^= DrOrCrSide.GetHashCode();
-    if (ReportType != global::App.Grpc.Protobuf.DrameTro.v1.DTO.FinancialReportTypes.UnknownFrt) hash ^= ReportType.GetHashCode();
+    if (DrOrCrSide != global::App.Grpc.Protobuf.DrameTro.v1.DTO.DrOrCrSide.Na) hash ^= DrOrCrSide.GetHashCode();
+    if (ReportType != global::App.Grpc.Protobuf.DrameTro.v1.DTO.FinancialReportTypes.Na) hash ^= ReportType.GetHashCode();
     if (Level != 0) hash ^= Level.GetHashCode();
     if (parentAccountCode_ != null) hash ^= ParentAccountCode.GetHashCode();
     if (parentAccountId_ != null) hash ^= ParentAccountId.GetHashCode();
@@ -704,11 +704,11 @@ public sealed class AddAccountReqDto : pb::IMessage<AddAccountReqDto>
     if (defaultTaxCode_ != null) hash ^= DefaultTaxCode.GetHashCode();
     if (unit1_ != null) hash ^= Unit1.GetHashCode();
     if (unit2_ != null) hash ^= Unit2.GetHashCode();
-    if (BlockingStatus != global::App.Grpc.Protobuf.DrameTro.v1.DTO.BlockingStatusesEnum.None) hash ^= BlockingStatus.GetHashCode();
+    if (BlockingStatus != global::App.Grpc.Protobuf.DrameTro.v1.DTO.BlockingStatusesEnum.Unknown) hash ^= BlockingStatus.GetHashCode();
     if (effectiveFrom_ != null) hash ^= EffectiveFrom.GetHashCode();
     if (effectiveTo_ != null) hash ^= EffectiveTo.GetHashCode();
-    if (CurrencyBase != global::App.Grpc.Protobuf.DrameTro.v1.DTO.CurrencyBaseTypesEnum.UnknownCbt) hash ^= CurrencyBase.GetHashCode();
-    if (CurrencyAnalysis != global::App.Grpc.Protobuf.DrameTro.v1.DTO.CurrencyAnalysisTypesEnum.UnknownCat) hash ^= CurrencyAnalysis.GetHashCode();
+    if (CurrencyBase != global::App.Grpc.Protobuf.DrameTro.v1.DTO.CurrencyBaseTypesEnum.Unknown) hash ^= CurrencyBase.GetHashCode();
+    if (CurrencyAnalysis != global::App.Grpc.Protobuf.DrameTro.v1.DTO.CurrencyAnalysisTypesEnum.Unknown) hash ^= CurrencyAnalysis.GetHashCode();
     if (currencyDifferencesContraAccountCode_ != null) hash ^= CurrencyDifferencesContraAccountCode.GetHashCode();
     if (currencyDifferencesContraAccountId_ != null) hash ^= CurrencyDifferencesContraAccountId.GetHashCode();
     if (dimensions_ != null) hash ^= Dimensions.GetHashCode();
@@ -770,11 +770,11 @@ public sealed class AddAccountReqDto : pb::IMessage<AddAccountReqDto>
       output.WriteRawTag(66);
       output.WriteString(CompanyId);
     }
-    if (DrOrCrSide != global::App.Grpc.Protobuf.DrameTro.v1.DTO.DrOrCrSide.None) {
+    if (DrOrCrSide != global::App.Grpc.Protobuf.DrameTro.v1.DTO.DrOrCrSide.Na) {
       output.WriteRawTag(72);
       output.WriteEnum((int) DrOrCrSide);
     }
-    if (ReportType != global::App.Grpc.Protobuf.DrameTro.v1.DTO.FinancialReportTypes.UnknownFrt) {
+    if (ReportType != global::App.Grpc.Protobuf.DrameTro.v1.DTO.FinancialReportTypes.Na) {
       output.WriteRawTag(80);
       output.WriteEnum((int) ReportType);
     }
@@ -820,7 +820,7 @@ public sealed class AddAccountReqDto : pb::IMessage<AddAccountReqDto>
     if (unit2_ != null) {
       _single_unit2_codec.WriteTagAndValue(ref output, Unit2);
     }
-    if (BlockingStatus != global::App.Grpc.Protobuf.DrameTro.v1.DTO.BlockingStatusesEnum.None) {
+    if (BlockingStatus != global::App.Grpc.Protobuf.DrameTro.v1.DTO.BlockingStatusesEnum.Unknown) {
       output.WriteRawTag(176, 1);
       output.WriteEnum((int) BlockingStatus);
     }
@@ -832,11 +832,11 @@ public sealed class AddAccountReqDto : pb::IMessage<AddAccountReqDto>
       output.WriteRawTag(194, 1);
       output.WriteMessage(EffectiveTo);
     }
-    if (CurrencyBase != global::App.Grpc.Protobuf.DrameTro.v1.DTO.CurrencyBaseTypesEnum.UnknownCbt) {
+    if (CurrencyBase != global::App.Grpc.Protobuf.DrameTro.v1.DTO.CurrencyBaseTypesEnum.Unknown) {
       output.WriteRawTag(200, 1);
       output.WriteEnum((int) CurrencyBase);
     }
-    if (CurrencyAnalysis != global::App.Grpc.Protobuf.DrameTro.v1.DTO.CurrencyAnalysisTypesEnum.UnknownCat) {
+    if (CurrencyAnalysis != global::App.Grpc.Protobuf.DrameTro.v1.DTO.CurrencyAnalysisTypesEnum.Unknown) {
       output.WriteRawTag(208, 1);
       output.WriteEnum((int) CurrencyAnalysis);
     }
@@ -926,10 +926,10 @@ public sealed class AddAccountReqDto : pb::IMessage<AddAccountReqDto>
     if (CompanyId.Length != 0) {
       size += 1 + pb::CodedOutputStream.ComputeStringSize(CompanyId);
     }
-    if (DrOrCrSide != global::App.Grpc.Protobuf.DrameTro.v1.DTO.DrOrCrSide.None) {
+    if (DrOrCrSide != global::App.Grpc.Protobuf.DrameTro.v1.DTO.DrOrCrSide.Na) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) DrOrCrSide);
     }
-    if (ReportType != global::App.Grpc.Protobuf.DrameTro.v1.DTO.FinancialReportTypes.UnknownFrt) {
+    if (ReportType != global::App.Grpc.Protobuf.DrameTro.v1.DTO.FinancialReportTypes.Na) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ReportType);
     }
     if (Level != 0) {
@@ -969,7 +969,7 @@ public sealed class AddAccountReqDto : pb::IMessage<AddAccountReqDto>
     if (unit2_ != null) {
       size += _single_unit2_codec.CalculateSizeWithTag(Unit2);
     }
-    if (BlockingStatus != global::App.Grpc.Protobuf.DrameTro.v1.DTO.BlockingStatusesEnum.None) {
+    if (BlockingStatus != global::App.Grpc.Protobuf.DrameTro.v1.DTO.BlockingStatusesEnum.Unknown) {
       size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) BlockingStatus);
     }
     if (effectiveFrom_ != null) {
@@ -978,10 +978,10 @@ public sealed class AddAccountReqDto : pb::IMessage<AddAccountReqDto>
     if (effectiveTo_ != null) {
       size += 2 + pb::CodedOutputStream.ComputeMessageSize(EffectiveTo);
     }
-    if (CurrencyBase != global::App.Grpc.Protobuf.DrameTro.v1.DTO.CurrencyBaseTypesEnum.UnknownCbt) {
+    if (CurrencyBase != global::App.Grpc.Protobuf.DrameTro.v1.DTO.CurrencyBaseTypesEnum.Unknown) {
       size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) CurrencyBase);
     }
-    if (CurrencyAnalysis != global::App.Grpc.Protobuf.DrameTro.v1.DTO.CurrencyAnalysisTypesEnum.UnknownCat) {
+    if (CurrencyAnalysis != global::App.Grpc.Protobuf.DrameTro.v1.DTO.CurrencyAnalysisTypesEnum.Unknown) {
       size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) CurrencyAnalysis);
     }
     if (currencyDifferencesContraAccountCode_ != null) {
@@ -1070,10 +1070,10 @@ public sealed class AddAccountReqDto : pb::IMessage<AddAccountReqDto>
     if (other.CompanyId.Length != 0) {
       CompanyId = other.CompanyId;
     }
-    if (other.DrOrCrSide != global::App.Grpc.Protobuf.DrameTro.v1.DTO.DrOrCrSide.None) {
+    if (other.DrOrCrSide != global::App.Grpc.Protobuf.DrameTro.v1.DTO.DrOrCrSide.Na) {
       DrOrCrSide = other.DrOrCrSide;
     }
-    if (other.ReportType != global::App.Grpc.Protobuf.DrameTro.v1.DTO.FinancialReportTypes.UnknownFrt) {
+    if (other.ReportType != global::App.Grpc.Protobuf.DrameTro.v1.DTO.FinancialReportTypes.Na) {
       ReportType = other.ReportType;
     }
     if (other.Level != 0) {
@@ -1123,7 +1123,7 @@ public sealed class AddAccountReqDto : pb::IMessage<AddAccountReqDto>
         Unit2 = other.Unit2;
       }
     }
-    if (other.BlockingStatus != global::App.Grpc.Protobuf.DrameTro.v1.DTO.BlockingStatusesEnum.None) {
+    if (other.BlockingStatus != global::App.Grpc.Protobuf.DrameTro.v1.DTO.BlockingStatusesEnum.Unknown) {
       BlockingStatus = other.BlockingStatus;
     }
     if (other.effectiveFrom_ != null) {
@@ -1140,10 +1140,10 @@ public sealed class AddAccountReqDto : pb::IMessage<AddAccountReqDto>
       }
       EffectiveTo.MergeFrom(other.EffectiveTo);
     }
-    if (other.CurrencyBase != global::App.Grpc.Protobuf.DrameTro.v1.DTO.CurrencyBaseTypesEnum.UnknownCbt) {
+    if (other.CurrencyBase != global::App.Grpc.Protobuf.DrameTro.v1.DTO.CurrencyBaseTypesEnum.Unknown) {
       CurrencyBase = other.CurrencyBase;
     }
-    if (other.CurrencyAnalysis != global::App.Grpc.Protobuf.DrameTro.v1.DTO.CurrencyAnalysisTypesEnum.UnknownCat) {
+    if (other.CurrencyAnalysis != global::App.Grpc.Protobuf.DrameTro.v1.DTO.CurrencyAnalysisTypesEnum.Unknown) {
       CurrencyAnalysis = other.CurrencyAnalysis;
     }
     if (other.currencyDifferencesContraAccountCode_ != null) {

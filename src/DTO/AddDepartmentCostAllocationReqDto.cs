@@ -206,9 +206,9 @@ public sealed partial class AddDepartmentCostAllocationReqDto : pb::IMessage<Add
   /// <summary>Field number for the "DriverType" field.</summary>
   public const int DriverTypeFieldNumber = 8;
   /// <summary>
-  /// `Unknown` is the enum's zero value and counts as unset, the same way 0 does for the doubles.
+  /// `Unset` is the enum's zero value and counts as unset, the same way 0 does for the doubles.
   /// </summary>
-  private global::App.Grpc.Protobuf.DrameTro.v1.DTO.CostAllocationDriver driverType_ = global::App.Grpc.Protobuf.DrameTro.v1.DTO.CostAllocationDriver.Unknown;
+  private global::App.Grpc.Protobuf.DrameTro.v1.DTO.CostAllocationDriver driverType_ = global::App.Grpc.Protobuf.DrameTro.v1.DTO.CostAllocationDriver.Unset;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -298,7 +298,7 @@ public sealed partial class AddDepartmentCostAllocationReqDto : pb::IMessage<Add
     if (ContributionPercentage != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(ContributionPercentage);
     if (ContributionAmount != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(ContributionAmount);
     if (LedgerId.Length != 0) hash ^= LedgerId.GetHashCode();
-    if (DriverType != global::App.Grpc.Protobuf.DrameTro.v1.DTO.CostAllocationDriver.Unknown) hash ^= DriverType.GetHashCode();
+    if (DriverType != global::App.Grpc.Protobuf.DrameTro.v1.DTO.CostAllocationDriver.Unset) hash ^= DriverType.GetHashCode();
     if (DriverValue != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(DriverValue);
     if (DepartmentTransactionLineId.Length != 0) hash ^= DepartmentTransactionLineId.GetHashCode();
     if (_unknownFields != null) {
@@ -361,7 +361,7 @@ public sealed partial class AddDepartmentCostAllocationReqDto : pb::IMessage<Add
       output.WriteRawTag(58);
       output.WriteString(LedgerId);
     }
-    if (DriverType != global::App.Grpc.Protobuf.DrameTro.v1.DTO.CostAllocationDriver.Unknown) {
+    if (DriverType != global::App.Grpc.Protobuf.DrameTro.v1.DTO.CostAllocationDriver.Unset) {
       // Tag 64 is (8 << 3) | 0, a varint; the enum is written as its int value, and a negative
       // value takes 10 bytes.
       output.WriteRawTag(64);
@@ -415,7 +415,7 @@ public sealed partial class AddDepartmentCostAllocationReqDto : pb::IMessage<Add
     if (LedgerId.Length != 0) {
       size += 1 + pb::CodedOutputStream.ComputeStringSize(LedgerId);
     }
-    if (DriverType != global::App.Grpc.Protobuf.DrameTro.v1.DTO.CostAllocationDriver.Unknown) {
+    if (DriverType != global::App.Grpc.Protobuf.DrameTro.v1.DTO.CostAllocationDriver.Unset) {
       // The enum size is its varint length; for example, an enum number of 3 gives 1 + 1 = 2
       // bytes.
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) DriverType);
@@ -449,7 +449,7 @@ public sealed partial class AddDepartmentCostAllocationReqDto : pb::IMessage<Add
       }
     }
     // Each field copies over only when the other message holds a non-default value, so a merge can
-    // never reset a field to "", 0 or `Unknown`; assign the property directly to do that.
+    // never reset a field to "", 0 or `Unset`; assign the property directly to do that.
     if (other.CompanyCostAllocationLineId.Length != 0) {
       CompanyCostAllocationLineId = other.CompanyCostAllocationLineId;
     }
@@ -468,7 +468,7 @@ public sealed partial class AddDepartmentCostAllocationReqDto : pb::IMessage<Add
     if (other.LedgerId.Length != 0) {
       LedgerId = other.LedgerId;
     }
-    if (other.DriverType != global::App.Grpc.Protobuf.DrameTro.v1.DTO.CostAllocationDriver.Unknown) {
+    if (other.DriverType != global::App.Grpc.Protobuf.DrameTro.v1.DTO.CostAllocationDriver.Unset) {
       DriverType = other.DriverType;
     }
     if (other.DriverValue != 0D) {

@@ -10,7 +10,7 @@ namespace App.Grpc.Protobuf.DrameTro.v1.DTO {
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
   public sealed partial class AddCompanyLedgerMappingReqDto : pb::IMessage<AddCompanyLedgerMappingReqDto>
       , pb::IMessage
-      , scg::IEquatable<AddCompanyLedgerMappingReqDto>
+      , global::System.IEquatable<AddCompanyLedgerMappingReqDto>
       , pb::IDeepCloneable<AddCompanyLedgerMappingReqDto>
       , pb::IBufferMessage
   {
@@ -111,7 +111,7 @@ namespace App.Grpc.Protobuf.DrameTro.v1.DTO {
     }
     /// <summary>Field number for the "driverType" field.</summary>
     public const int DriverTypeFieldNumber = 5;
-    private global::App.Grpc.Protobuf.DrameTro.v1.DTO.CostAllocationDriver driverType_ = global::App.Grpc.Protobuf.DrameTro.v1.DTO.CostAllocationDriver.Percentage;
+    private global::App.Grpc.Protobuf.DrameTro.v1.DTO.CostAllocationDriver driverType_ = global::App.Grpc.Protobuf.DrameTro.v1.DTO.CostAllocationDriver.Unset;
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public double DriverValue {
@@ -156,7 +156,7 @@ namespace App.Grpc.Protobuf.DrameTro.v1.DTO {
       if (CompanyTenantId.Length != 0) hash ^= CompanyTenantId.GetHashCode();
       if (CompanyLedgerId.Length != 0) hash ^= CompanyLedgerId.GetHashCode();
       if (ContributionPercentage != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(ContributionPercentage);
-      if (DriverType != global::App.Grpc.Protobuf.DrameTro.v1.DTO.CostAllocationDriver.Percentage) hash ^= DriverType.GetHashCode();
+      if (DriverType != global::App.Grpc.Protobuf.DrameTro.v1.DTO.CostAllocationDriver.Unset) hash ^= DriverType.GetHashCode();
       if (DriverValue != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(DriverValue);
       // Unknown fields are hashed and compared as well, so two messages with the same known values
       // but different extra fields differ.
@@ -199,9 +199,9 @@ namespace App.Grpc.Protobuf.DrameTro.v1.DTO {
         output.WriteRawTag(33);
         output.WriteDouble(ContributionPercentage);
       }
-      // Percentage is the default. It is never written, and a message without field 5 reads back
-      // as Percentage. Tag 40 is field 5 as a varint (5 << 3 | 0).
-      if (DriverType != global::App.Grpc.Protobuf.DrameTro.v1.DTO.CostAllocationDriver.Percentage) {
+      // Unset is the default. It is never written, and a message without field 5 reads back
+      // as Unset. Tag 40 is field 5 as a varint (5 << 3 | 0).
+      if (DriverType != global::App.Grpc.Protobuf.DrameTro.v1.DTO.CostAllocationDriver.Unset) {
         output.WriteRawTag(40);
         output.WriteEnum((int) DriverType);
       }
@@ -234,7 +234,7 @@ namespace App.Grpc.Protobuf.DrameTro.v1.DTO {
         // This counts one tag byte plus eight bytes for the fixed 64-bit double.
         size += 1 + 8;
       }
-      if (DriverType != global::App.Grpc.Protobuf.DrameTro.v1.DTO.CostAllocationDriver.Percentage) {
+      if (DriverType != global::App.Grpc.Protobuf.DrameTro.v1.DTO.CostAllocationDriver.Unset) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) DriverType);
       }
       if (DriverValue != 0D) {
@@ -268,9 +268,9 @@ namespace App.Grpc.Protobuf.DrameTro.v1.DTO {
       if (other.ContributionPercentage != 0D) {
         ContributionPercentage = other.ContributionPercentage;
       }
-      // Default values in other never overwrite, so merging cannot reset a field to 0, Percentage
+      // Default values in other never overwrite, so merging cannot reset a field to 0, Unset
       // or an empty string.
-      if (other.DriverType != global::App.Grpc.Protobuf.DrameTro.v1.DTO.CostAllocationDriver.Percentage) {
+      if (other.DriverType != global::App.Grpc.Protobuf.DrameTro.v1.DTO.CostAllocationDriver.Unset) {
         DriverType = other.DriverType;
       }
       if (other.DriverValue != 0D) {
@@ -346,7 +346,7 @@ namespace App.Grpc.Protobuf.DrameTro.v1.DTO {
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
   public sealed partial class UpdateCompanyLedgerMappingReqDto : pb::IMessage<UpdateCompanyLedgerMappingReqDto>
       , pb::IMessage
-      , scg::IEquatable<UpdateCompanyLedgerMappingReqDto>
+      , global::System.IEquatable<UpdateCompanyLedgerMappingReqDto>
       , pb::IDeepCloneable<UpdateCompanyLedgerMappingReqDto>
       , pb::IBufferMessage
   {
@@ -443,7 +443,7 @@ namespace App.Grpc.Protobuf.DrameTro.v1.DTO {
     }
     /// <summary>Field number for the "driverType" field.</summary>
     public const int DriverTypeFieldNumber = 5;
-    private global::App.Grpc.Protobuf.DrameTro.v1.DTO.CostAllocationDriver driverType_ = global::App.Grpc.Protobuf.DrameTro.v1.DTO.CostAllocationDriver.Percentage;
+    private global::App.Grpc.Protobuf.DrameTro.v1.DTO.CostAllocationDriver driverType_ = global::App.Grpc.Protobuf.DrameTro.v1.DTO.CostAllocationDriver.Unset;
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public double DriverValue {
@@ -487,7 +487,7 @@ namespace App.Grpc.Protobuf.DrameTro.v1.DTO {
       if (companyTenantId_ != null) hash ^= CompanyTenantId.GetHashCode();
       if (companyLedgerId_ != null) hash ^= CompanyLedgerId.GetHashCode();
       if (ContributionPercentage != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(ContributionPercentage);
-      if (DriverType != global::App.Grpc.Protobuf.DrameTro.v1.DTO.CostAllocationDriver.Percentage) hash ^= DriverType.GetHashCode();
+      if (DriverType != global::App.Grpc.Protobuf.DrameTro.v1.DTO.CostAllocationDriver.Unset) hash ^= DriverType.GetHashCode();
       if (DriverValue != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(DriverValue);
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
@@ -522,7 +522,7 @@ namespace App.Grpc.Protobuf.DrameTro.v1.DTO {
         output.WriteRawTag(33);
         output.WriteDouble(ContributionPercentage);
       }
-      if (DriverType != global::App.Grpc.Protobuf.DrameTro.v1.DTO.CostAllocationDriver.Percentage) {
+      if (DriverType != global::App.Grpc.Protobuf.DrameTro.v1.DTO.CostAllocationDriver.Unset) {
         output.WriteRawTag(40);
         output.WriteEnum((int) DriverType);
       }
@@ -550,7 +550,7 @@ namespace App.Grpc.Protobuf.DrameTro.v1.DTO {
       if (ContributionPercentage != 0D) {
         size += 1 + 8;
       }
-      if (DriverType != global::App.Grpc.Protobuf.DrameTro.v1.DTO.CostAllocationDriver.Percentage) {
+      if (DriverType != global::App.Grpc.Protobuf.DrameTro.v1.DTO.CostAllocationDriver.Unset) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) DriverType);
       }
       if (DriverValue != 0D) {
@@ -585,7 +585,7 @@ namespace App.Grpc.Protobuf.DrameTro.v1.DTO {
       if (other.ContributionPercentage != 0D) {
         ContributionPercentage = other.ContributionPercentage;
       }
-      if (other.DriverType != global::App.Grpc.Protobuf.DrameTro.v1.DTO.CostAllocationDriver.Percentage) {
+      if (other.DriverType != global::App.Grpc.Protobuf.DrameTro.v1.DTO.CostAllocationDriver.Unset) {
         DriverType = other.DriverType;
       }
       if (other.DriverValue != 0D) {
