@@ -15,6 +15,7 @@ public static class ExampleHost
         builder.Services.AddGrpc();
         var app = builder.Build();
         app.MapGrpcService<LiveInsightsService>();
+        app.MapGrpcService<ReportsService>();
         await app.StartAsync();
         return app;
     }
