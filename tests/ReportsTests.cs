@@ -14,8 +14,8 @@ public class ReportsTests
     class Binder : ServiceBinderBase
     {
         public readonly List<(IMethod Method, string Handler, System.Type Request, System.Type Response)> Calls = new();
-        public override void AddMethod<TRequest, TResponse>(Method<TRequest, TResponse> method, UnaryServerMethod<TRequest, TResponse> handler) =>
-            Calls.Add((method, handler.Method.Name, typeof(TRequest), typeof(TResponse)));
+        public override void AddMethod<TRequest, TResponse>(Method<TRequest, TResponse> method, UnaryServerMethod<TRequest, TResponse>? handler) =>
+            Calls.Add((method, handler!.Method.Name, typeof(TRequest), typeof(TResponse)));
     }
 
     [Fact]
