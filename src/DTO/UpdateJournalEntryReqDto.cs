@@ -534,7 +534,7 @@ namespace App.Grpc.Protobuf.DrameTro.v1.DTO {
             if (note_ != null) hash ^= Note.GetHashCode();
             if (external_ != null) hash ^= External.GetHashCode();
             // None counts as unset, as in InternalWriteTo.
-            if (VoucherType != global::App.Grpc.Protobuf.DrameTro.v1.DTO.JournalVoucherTypesEnum.None) hash ^= VoucherType.GetHashCode();
+            if (VoucherType != global::App.Grpc.Protobuf.DrameTro.v1.DTO.JournalVoucherTypesEnum.JournalVoucherTypesNa) hash ^= VoucherType.GetHashCode();
             // The lines list is always folded in, even when it is empty.
             hash ^= journalEntryLines_.GetHashCode();
             if (transactionTypeId_ != null) hash ^= TransactionTypeId.GetHashCode();
@@ -625,7 +625,7 @@ namespace App.Grpc.Protobuf.DrameTro.v1.DTO {
           if (external_ != null) {
             _single_external_codec.WriteTagAndValue(ref output, External);
           }
-          if (VoucherType != global::App.Grpc.Protobuf.DrameTro.v1.DTO.JournalVoucherTypesEnum.None) {
+          if (VoucherType != global::App.Grpc.Protobuf.DrameTro.v1.DTO.JournalVoucherTypesEnum.JournalVoucherTypesNa) {
             // Field 19 as a varint (wire type 0) gives tag 19 * 8 = 152. That is above 127, so it
             // goes out as 152 & 127 | 128 = 152, followed by 152 >> 7 = 1.
             output.WriteRawTag(152, 1);
@@ -732,7 +732,7 @@ namespace App.Grpc.Protobuf.DrameTro.v1.DTO {
             if (external_ != null) {
                 size += _single_external_codec.CalculateSizeWithTag(External);
             }
-            if (VoucherType != global::App.Grpc.Protobuf.DrameTro.v1.DTO.JournalVoucherTypesEnum.None) {
+            if (VoucherType != global::App.Grpc.Protobuf.DrameTro.v1.DTO.JournalVoucherTypesEnum.JournalVoucherTypesNa) {
                 // The 2 counts the two tag bytes of field 19. The enum value is sized as a varint,
                 // so a negative value costs ten bytes.
                 size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) VoucherType);
@@ -875,7 +875,7 @@ namespace App.Grpc.Protobuf.DrameTro.v1.DTO {
             }
             // None counts as unset and never overwrites a value; any other value from other
             // replaces ours.
-            if (other.VoucherType != global::App.Grpc.Protobuf.DrameTro.v1.DTO.JournalVoucherTypesEnum.None) {
+            if (other.VoucherType != global::App.Grpc.Protobuf.DrameTro.v1.DTO.JournalVoucherTypesEnum.JournalVoucherTypesNa) {
                 VoucherType = other.VoucherType;
             }
             // Lines are appended, not replaced. Merging two messages that each carry two lines
