@@ -17,7 +17,7 @@ public sealed partial class TransactionRes : pb::IMessage<TransactionRes>
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
     if (Id.Length != 0) {
-      output.WriteRawTag(18);
+      output.WriteRawTag(10);
       output.WriteString(Id);
     }
     if (companyId_ != null) {
@@ -283,7 +283,7 @@ public sealed partial class TransactionRes : pb::IMessage<TransactionRes>
       output.WriteMessage(CreatedAt);
     }
     if (properties_ != null) {
-      output.WriteRawTag(234, 6);
+      output.WriteRawTag(242, 6);
       output.WriteMessage(Properties);
     }
     if (isBalanced_ != null) {
