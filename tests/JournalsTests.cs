@@ -54,4 +54,33 @@ public class JournalsTests
         var json = RoundTrip.Check(voucher);
         Assert.Contains("\"balanceHc\": 0", json);
     }
+
+    [Fact]
+    public void FinancialBatchRoundTrips()
+    {
+        var type = new AddFinancialBatchTransactionTypeReqDto { Id = "tt-1", FinancialBatchNo = 0, TransactionTypeCode = "SI" };
+        type.Transactions.Add(new AddTransactionReqDto { Id = "t-1", Number = "SI-001", Status = 1 });
+        var batch = new UpdateFinancialBatchReqDto
+        {
+            Id = "fb-1", No = 12, Period = 3, IsIntegration = false, Status = 0,
+            Meta = Value.ForString("m"), Properties = new Struct { Fields = { ["k"] = Value.ForNumber(1) } },
+            FinancialBatchTransactionTypes = { type },
+        };
+        var json = RoundTrip.Check(batch);
+        Assert.Contains("\"financialBatchNo\": \"0\"", json);
+        Assert.Contains("\"isIntegration\": false", json);
+    }
+
+    [Fact]
+    public void FinancialProcessJobRoundTrips()
+    {
+        var job = new FinancialProcessJobRes
+        {
+            Id = "job-1", No = 5, Status = 2, Note = "nightly", CreatedAt = Day,
+            FinancialProcessBatches = { new FinancialProcessBatchRes { Id = "pb-1", No = 1, TransactionCount = 3, CreatedBy = "", CreatedAt = Day } },
+            FinancialBatches = { new FinancialBatchRes { Id = "fb-1", No = 12 } },
+        };
+        var json = RoundTrip.Check(job);
+        Assert.Contains("\"createdBy\": \"\"", json);
+    }
 }

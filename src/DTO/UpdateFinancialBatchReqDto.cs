@@ -1,4 +1,4 @@
-using App.Grpc.Protobuf.CommonProtocol.v1.DTO;
+using App.Grpc.Protobuf.Common.v1.DTO;
 using Google.Protobuf;
 using Google.Protobuf.Collections;
 using Google.Protobuf.Reflection;
