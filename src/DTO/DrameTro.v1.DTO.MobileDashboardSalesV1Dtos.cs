@@ -29,9 +29,9 @@ public sealed partial class SalesDashboardSalesCardDto : pb::IMessage<SalesDashb
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
-    // Index 0 is this message's position among the descriptor's message types, and the margin card
-    // uses index 1, so the order of messages in the schema must not change.
-    get { return global::App.Grpc.Protobuf.DrameTro.v1.DTO.MobileDashboardSalesV1DtosReflection.Descriptor.MessageTypes[0]; }
+    // Index 1 is this message's position among the descriptor's message types, and the margin card
+    // uses index 2, so the order of messages in the schema must not change.
+    get { return global::App.Grpc.Protobuf.DrameTro.v1.DTO.SalesDashboardV1DtosReflection.Descriptor.MessageTypes[1]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -341,9 +341,9 @@ public sealed partial class SalesDashboardMarginCardDto : pb::IMessage<SalesDash
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
-    // Index 1 is the second message type in the schema, so it depends on the same fixed message
+    // Index 2 is the third message type in the schema, so it depends on the same fixed message
     // order.
-    get { return global::App.Grpc.Protobuf.DrameTro.v1.DTO.MobileDashboardSalesV1DtosReflection.Descriptor.MessageTypes[1]; }
+    get { return global::App.Grpc.Protobuf.DrameTro.v1.DTO.SalesDashboardV1DtosReflection.Descriptor.MessageTypes[2]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]

@@ -27,7 +27,7 @@ namespace App.Grpc.Protobuf.DrameTro.v1.DTO {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", "33.4")]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::SsaV1DtosReflection.Descriptor.MessageTypes[38]; }
+      get { return global::App.Grpc.Protobuf.DrameTro.v1.DTO.SsaV1DtosReflection.Descriptor.MessageTypes[38]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
