@@ -4,6 +4,13 @@ using Google.Protobuf.WellKnownTypes;
 
 namespace DrameTro.Tests;
 
+// Google.Protobuf 3.36.2 fills a static, unlocked cache while it builds a file descriptor, so two
+// threads that load descriptors for the first time at once (as DescriptorTests does) can corrupt it.
+// These tests run in a collection that waits until the parallel ones are done.
+[CollectionDefinition(nameof(TransactionsTests), DisableParallelization = true)]
+public class TransactionsCollection { }
+
+[Collection(nameof(TransactionsTests))]
 public class TransactionsTests
 {
     static Timestamp Day(int d) => Timestamp.FromDateTime(new DateTime(2026, 3, d, 0, 0, 0, DateTimeKind.Utc));
