@@ -3,6 +3,10 @@ using App.Grpc.Protobuf.DrameTro.v1;
 using Google.Protobuf;
 using Google.Protobuf.Reflection;
 
+// Google.Protobuf fills a static cache without a lock while it builds a file descriptor, so tests
+// that load descriptors for the first time on several threads at once can corrupt it: run them in turn.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace DrameTro.Tests;
 
 public class DescriptorTests

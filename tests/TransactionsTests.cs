@@ -4,13 +4,6 @@ using Google.Protobuf.WellKnownTypes;
 
 namespace DrameTro.Tests;
 
-// Google.Protobuf 3.36.2 fills a static, unlocked cache while it builds a file descriptor, so two
-// threads that load descriptors for the first time at once (as DescriptorTests does) can corrupt it.
-// These tests run in a collection that waits until the parallel ones are done.
-[CollectionDefinition(nameof(TransactionsTests), DisableParallelization = true)]
-public class TransactionsCollection { }
-
-[Collection(nameof(TransactionsTests))]
 public class TransactionsTests
 {
     static Timestamp Day(int d) => Timestamp.FromDateTime(new DateTime(2026, 3, d, 0, 0, 0, DateTimeKind.Utc));
@@ -69,5 +62,20 @@ public class TransactionsTests
     {
         RoundTrip.Check(new AddTransactionTypeReqDto { Id = "tt-1", Code = "SI", TransactionCategory = 2, IsActive = true, NextSerial = 10, Properties = Props("k", "v") });
         RoundTrip.Check(new UpdateTransactionTypeReqDto { Id = "tt-1", SerialLength = 6, BackDateDaysAllowed = 0, Properties = Props("k", "w") });
+    }
+
+    // transaction-payment-v1-dtos, with the batch payment lines it nests
+    [Fact]
+    public void PaymentRoundTripsWithItsLines()
+    {
+        RoundTrip.Check(new TransactionPaymentResMessage
+        {
+            Status = 200, Title = "ok",
+            Data = new TransactionPaymentRes
+            {
+                Id = "pay-1", State = 0, AmountFc = 250, ExchangeRateDate = Day(3), PartnerCode = "P1",
+                Lines = { new BatchPaymentLineDto { Id = "bl-1", LineNo = 1, AmountHc = 0, PartnerName = "Acme", BankFeeFc = 2.5 } },
+            },
+        });
     }
 }
