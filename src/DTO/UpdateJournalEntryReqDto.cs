@@ -533,7 +533,7 @@ namespace App.Grpc.Protobuf.DrameTro.v1.DTO {
             if (memo_ != null) hash ^= Memo.GetHashCode();
             if (note_ != null) hash ^= Note.GetHashCode();
             if (external_ != null) hash ^= External.GetHashCode();
-            // None counts as unset, as in InternalWriteTo.
+            // JournalVoucherTypesNa counts as unset, as in InternalWriteTo.
             if (VoucherType != global::App.Grpc.Protobuf.DrameTro.v1.DTO.JournalVoucherTypesEnum.JournalVoucherTypesNa) hash ^= VoucherType.GetHashCode();
             // The lines list is always folded in, even when it is empty.
             hash ^= journalEntryLines_.GetHashCode();
@@ -873,7 +873,7 @@ namespace App.Grpc.Protobuf.DrameTro.v1.DTO {
                     External = other.External;
                 }
             }
-            // None counts as unset and never overwrites a value; any other value from other
+            // JournalVoucherTypesNa counts as unset and never overwrites a value; any other value from other
             // replaces ours.
             if (other.VoucherType != global::App.Grpc.Protobuf.DrameTro.v1.DTO.JournalVoucherTypesEnum.JournalVoucherTypesNa) {
                 VoucherType = other.VoucherType;
@@ -1084,7 +1084,7 @@ namespace App.Grpc.Protobuf.DrameTro.v1.DTO {
                 break;
               }
               case 152: {
-                // The value is assigned unconditionally, including None and numbers the enum does
+                // The value is assigned unconditionally, including JournalVoucherTypesNa and numbers the enum does
                 // not name. A C# enum can hold any int, so such values are written back unchanged.
                 VoucherType = (global::App.Grpc.Protobuf.DrameTro.v1.DTO.JournalVoucherTypesEnum) input.ReadEnum();
                 break;
