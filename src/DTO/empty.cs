@@ -1,8 +1,6 @@
 #pragma warning disable 1591, 0612, 3021, 8981
 #region Designer generated code
 
-using grpc = global::Grpc.Core;
-
 namespace App.Grpc.Protobuf.DrameTro.v1.DTO {
 
   #region Enums
