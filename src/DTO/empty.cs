@@ -271,7 +271,7 @@ namespace App.Grpc.Protobuf.DrameTro.v1.DTO {
   public enum RecordExistsStrategies {
     /// <summary>
     /// Throw is the zero value, so a message that never sets this field, or a sender that leaves it
-    /// out, is read as Throw. Reordering these members would silently change what an unset field
+    /// out, is read as Throw. Renumbering these members would silently change what an unset field
     /// means on import.
     /// </summary>
     [global::Google.Protobuf.Reflection.OriginalName("Throw")] Throw = 0,
