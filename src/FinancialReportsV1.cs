@@ -61,7 +61,7 @@ namespace App.Grpc.Protobuf.DrameTro.v1 {
     [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
     static readonly grpc::Marshaller<global::App.Grpc.Protobuf.DrameTro.v1.DTO.ProfitLossResDto> __Marshaller_api_drametro_v1_dto_ProfitLossResDto = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::App.Grpc.Protobuf.DrameTro.v1.DTO.ProfitLossResDto.Parser));
     /// <summary>
-    /// This request type is shared by eleven methods, from partner, customer and supplier
+    /// This request type is shared by thirteen methods, from partner, customer and supplier
     /// statements to closing balances, open documents and payment statements. Adding or renaming a
     /// field here affects all of them at once.
     /// </summary>
