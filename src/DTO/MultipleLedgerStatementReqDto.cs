@@ -325,8 +325,8 @@ namespace App.Grpc.Protobuf.DrameTro.v1.DTO
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public override string ToString() {
-            // Diagnostic JSON also shows unknown fields' presence, and is meant for debugging
-            // rather than parsing.
+            // Diagnostic JSON leaves unknown fields out, and is meant for debugging rather than
+            // parsing.
             return pb::JsonFormatter.ToDiagnosticString(this);
         }
 
