@@ -157,10 +157,10 @@ namespace App.Grpc.Protobuf.DrameTro.v1 {
             "Y2lhbC52McoCI0FwcFxHcnBjXFByb3RvYnVmXFNhbmVkRmluYW5jaWFsXHYx",
             "4gIvQXBwXEdycGNcUHJvdG9idWZcU2FuZWRGaW5hbmNpYWxcdjFcR1BCTWV0",
             "YWRhdGFiBnByb3RvMw=="));
-      // The three dependency descriptors must be passed in the order the serialized descriptor
-      // lists its imports, and each is read here, so their static initializers run before this one
-      // finishes. Building this descriptor fails if any of them cannot be built or if a referenced
-      // message type is not found among them.
+      // The three dependency descriptors must be exactly the files the serialized descriptor
+      // imports; they are matched by name, so their order here does not matter. Each is read here,
+      // so their static initializers run before this one finishes. Building this descriptor fails
+      // if any of them cannot be built or if a referenced message type is not found among them.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { global::App.Grpc.Protobuf.DrameTro.v1.DTO.FinancialReportsV1DtosReflection.Descriptor, global::App.Grpc.Protobuf.Common.v2.DTO.CommonDynamicDtoReflection.Descriptor, global::App.Grpc.Protobuf.Common.v1.DTO.CommonDtosReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, null));

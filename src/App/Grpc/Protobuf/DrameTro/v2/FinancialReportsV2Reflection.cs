@@ -98,10 +98,10 @@ namespace App.Grpc.Protobuf.DrameTro.v2 {
             "LlNhbmVkRmluYW5jaWFsLnYyygIjQXBwXEdycGNcUHJvdG9idWZcU2FuZWRG",
             "aW5hbmNpYWxcdjLiAi9BcHBcR3JwY1xQcm90b2J1ZlxTYW5lZEZpbmFuY2lh",
             "bFx2MlxHUEJNZXRhZGF0YWIGcHJvdG8z"));
-      // The dependency array must list the imported files in the order the descriptor bytes
-      // declare them, or building the descriptor throws. Reading each dependency's Descriptor
-      // property runs that class's static constructor first, so both imported files are fully
-      // built before this one links against their request and response message types.
+      // The dependency array must list exactly the files the descriptor bytes import, or building
+      // the descriptor throws; they are matched by name, not by order. Reading each dependency's
+      // Descriptor property runs that class's static constructor first, so both imported files are
+      // fully built before this one links against their request and response message types.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { global::App.Grpc.Protobuf.DrameTro.v1.DTO.FinancialReportsV1DtosReflection.Descriptor, global::App.Grpc.Protobuf.Common.v1.DTO.CommonDtosReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, null));
