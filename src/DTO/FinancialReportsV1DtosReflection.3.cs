@@ -12,8 +12,9 @@ namespace App.Grpc.Protobuf.DrameTro.v1.DTO {
 
     static pbr::FileDescriptor descriptor;
     /// <summary>
-    /// Returns the stored descriptor without building or caching one, so callers get null if
-    /// nothing has assigned the field.
+    /// Returns the stored descriptor without building or caching one. The static constructor
+    /// assigns the field, and the runtime runs it before the first access, so callers never see it
+    /// unassigned.
     /// </summary>
     public static pbr::FileDescriptor Descriptor {
       get { return descriptor; }
