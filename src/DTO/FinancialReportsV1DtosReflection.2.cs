@@ -9,7 +9,7 @@ namespace App.Grpc.Protobuf.DrameTro.v1.DTO {
   public static partial class FinancialReportsV1DtosReflection {
     /// <summary>
     /// Runs once, before the first use of this class, and builds the file descriptor that every
-    /// message type in this namespace reads its reflection data from. The runtime runs a static
+    /// message type listed below reads its reflection data from. The runtime runs a static
     /// constructor once and makes concurrent first callers wait for it, so no locking is needed
     /// here. If anything in this body throws, for example a bad base64 chunk or a mismatched
     /// dependency, the exception surfaces as a TypeInitializationException. From then on every
