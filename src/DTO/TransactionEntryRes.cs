@@ -2324,347 +2324,347 @@ public sealed class TransactionEntryRes : IMessage<TransactionEntryRes>, IMessag
 		// Starts at 1 and XORs in the hash of each present field. XOR ignores order, so equal
 		// values in two different fields, such as the same text in Dimension1 and Dimension2,
 		// cancel out. Only Equals decides whether two messages match.
-		int num = 1;
+		int hash = 1;
 		// Skipping an empty Id means the default state adds nothing, which fits Equals treating ""
 		// as the only unset Id.
 		if (Id.Length != 0)
 		{
-			num ^= Id.GetHashCode();
+			hash ^= Id.GetHashCode();
 		}
 		// Presence is tested on the backing field. A LineId set to "" still adds the hash of "",
 		// which keeps it apart from an unset LineId as Equals does.
 		if (lineId_ != null)
 		{
-			num ^= LineId.GetHashCode();
+			hash ^= LineId.GetHashCode();
 		}
 		if (batchNo_.HasValue)
 		{
-			num ^= BatchNo.GetHashCode();
+			hash ^= BatchNo.GetHashCode();
 		}
 		if (postingDate_ != null)
 		{
-			num ^= PostingDate.GetHashCode();
+			hash ^= PostingDate.GetHashCode();
 		}
 		if (accountId_ != null)
 		{
-			num ^= AccountId.GetHashCode();
+			hash ^= AccountId.GetHashCode();
 		}
 		if (note_ != null)
 		{
-			num ^= Note.GetHashCode();
+			hash ^= Note.GetHashCode();
 		}
 		if (side_ != null)
 		{
-			num ^= Side.GetHashCode();
+			hash ^= Side.GetHashCode();
 		}
 		if (debit_.HasValue)
 		{
 			// Uses the same bitwise comparer as Equals, so NaN values that compare equal also hash
 			// equally.
-			num ^= pbc::ProtobufEqualityComparers.BitwiseNullableDoubleEqualityComparer.GetHashCode(Debit);
+			hash ^= pbc::ProtobufEqualityComparers.BitwiseNullableDoubleEqualityComparer.GetHashCode(Debit);
 		}
 		if (credit_.HasValue)
 		{
-			num ^= pbc::ProtobufEqualityComparers.BitwiseNullableDoubleEqualityComparer.GetHashCode(Credit);
+			hash ^= pbc::ProtobufEqualityComparers.BitwiseNullableDoubleEqualityComparer.GetHashCode(Credit);
 		}
 		if (currency_ != null)
 		{
-			num ^= Currency.GetHashCode();
+			hash ^= Currency.GetHashCode();
 		}
 		if (amountFc_.HasValue)
 		{
-			num ^= pbc::ProtobufEqualityComparers.BitwiseNullableDoubleEqualityComparer.GetHashCode(AmountFc);
+			hash ^= pbc::ProtobufEqualityComparers.BitwiseNullableDoubleEqualityComparer.GetHashCode(AmountFc);
 		}
 		if (exchangeRate_.HasValue)
 		{
-			num ^= pbc::ProtobufEqualityComparers.BitwiseNullableDoubleEqualityComparer.GetHashCode(ExchangeRate);
+			hash ^= pbc::ProtobufEqualityComparers.BitwiseNullableDoubleEqualityComparer.GetHashCode(ExchangeRate);
 		}
 		if (transactionId_ != null)
 		{
-			num ^= TransactionId.GetHashCode();
+			hash ^= TransactionId.GetHashCode();
 		}
 		if (balanceHc_.HasValue)
 		{
-			num ^= pbc::ProtobufEqualityComparers.BitwiseNullableDoubleEqualityComparer.GetHashCode(BalanceHc);
+			hash ^= pbc::ProtobufEqualityComparers.BitwiseNullableDoubleEqualityComparer.GetHashCode(BalanceHc);
 		}
 		if (companyId_ != null)
 		{
-			num ^= CompanyId.GetHashCode();
+			hash ^= CompanyId.GetHashCode();
 		}
 		if (mappingSchemeVersion_ != null)
 		{
-			num ^= MappingSchemeVersion.GetHashCode();
+			hash ^= MappingSchemeVersion.GetHashCode();
 		}
 		if (isControlAccount_.HasValue)
 		{
 			// On a set bool? this returns the bool's own hash, so true and false add different
 			// values.
-			num ^= IsControlAccount.GetHashCode();
+			hash ^= IsControlAccount.GetHashCode();
 		}
 		if (isIntegration_.HasValue)
 		{
-			num ^= IsIntegration.GetHashCode();
+			hash ^= IsIntegration.GetHashCode();
 		}
 		if (partnerId_ != null)
 		{
-			num ^= PartnerId.GetHashCode();
+			hash ^= PartnerId.GetHashCode();
 		}
 		if (dimensionSetFormat_ != null)
 		{
-			num ^= DimensionSetFormat.GetHashCode();
+			hash ^= DimensionSetFormat.GetHashCode();
 		}
 		if (dimensionSetId_ != null)
 		{
-			num ^= DimensionSetId.GetHashCode();
+			hash ^= DimensionSetId.GetHashCode();
 		}
 		if (dimension1_ != null)
 		{
-			num ^= Dimension1.GetHashCode();
+			hash ^= Dimension1.GetHashCode();
 		}
 		if (dimension2_ != null)
 		{
-			num ^= Dimension2.GetHashCode();
+			hash ^= Dimension2.GetHashCode();
 		}
 		if (dimension3_ != null)
 		{
-			num ^= Dimension3.GetHashCode();
+			hash ^= Dimension3.GetHashCode();
 		}
 		if (dimension4_ != null)
 		{
-			num ^= Dimension4.GetHashCode();
+			hash ^= Dimension4.GetHashCode();
 		}
 		if (dimension5_ != null)
 		{
-			num ^= Dimension5.GetHashCode();
+			hash ^= Dimension5.GetHashCode();
 		}
 		if (dimension6_ != null)
 		{
-			num ^= Dimension6.GetHashCode();
+			hash ^= Dimension6.GetHashCode();
 		}
 		if (dimension7_ != null)
 		{
-			num ^= Dimension7.GetHashCode();
+			hash ^= Dimension7.GetHashCode();
 		}
 		if (dimension8_ != null)
 		{
-			num ^= Dimension8.GetHashCode();
+			hash ^= Dimension8.GetHashCode();
 		}
 		if (dimension9_ != null)
 		{
-			num ^= Dimension9.GetHashCode();
+			hash ^= Dimension9.GetHashCode();
 		}
 		if (dimension10_ != null)
 		{
-			num ^= Dimension10.GetHashCode();
+			hash ^= Dimension10.GetHashCode();
 		}
 		if (dimension11_ != null)
 		{
-			num ^= Dimension11.GetHashCode();
+			hash ^= Dimension11.GetHashCode();
 		}
 		if (dimension12_ != null)
 		{
-			num ^= Dimension12.GetHashCode();
+			hash ^= Dimension12.GetHashCode();
 		}
 		if (documentDate_ != null)
 		{
 			// Timestamp hashes come from their seconds and nanos, so equal dates add the same
 			// value.
-			num ^= DocumentDate.GetHashCode();
+			hash ^= DocumentDate.GetHashCode();
 		}
 		if (dueDate_ != null)
 		{
-			num ^= DueDate.GetHashCode();
+			hash ^= DueDate.GetHashCode();
 		}
 		if (overDueDays_.HasValue)
 		{
-			num ^= OverDueDays.GetHashCode();
+			hash ^= OverDueDays.GetHashCode();
 		}
 		if (isDownPayment_.HasValue)
 		{
-			num ^= IsDownPayment.GetHashCode();
+			hash ^= IsDownPayment.GetHashCode();
 		}
 		if (isReconciled_.HasValue)
 		{
-			num ^= IsReconciled.GetHashCode();
+			hash ^= IsReconciled.GetHashCode();
 		}
 		if (residualAmountFc_.HasValue)
 		{
-			num ^= pbc::ProtobufEqualityComparers.BitwiseNullableDoubleEqualityComparer.GetHashCode(ResidualAmountFc);
+			hash ^= pbc::ProtobufEqualityComparers.BitwiseNullableDoubleEqualityComparer.GetHashCode(ResidualAmountFc);
 		}
 		if (lineNo_.HasValue)
 		{
-			num ^= LineNo.GetHashCode();
+			hash ^= LineNo.GetHashCode();
 		}
 		if (referenceLineId_ != null)
 		{
-			num ^= ReferenceLineId.GetHashCode();
+			hash ^= ReferenceLineId.GetHashCode();
 		}
 		if (description_ != null)
 		{
-			num ^= Description.GetHashCode();
+			hash ^= Description.GetHashCode();
 		}
 		if (referenceNote_ != null)
 		{
-			num ^= ReferenceNote.GetHashCode();
+			hash ^= ReferenceNote.GetHashCode();
 		}
 		if (internalRefId_ != null)
 		{
-			num ^= InternalRefId.GetHashCode();
+			hash ^= InternalRefId.GetHashCode();
 		}
 		if (correlationalId_ != null)
 		{
-			num ^= CorrelationalId.GetHashCode();
+			hash ^= CorrelationalId.GetHashCode();
 		}
 		if (debitHc_.HasValue)
 		{
-			num ^= pbc::ProtobufEqualityComparers.BitwiseNullableDoubleEqualityComparer.GetHashCode(DebitHc);
+			hash ^= pbc::ProtobufEqualityComparers.BitwiseNullableDoubleEqualityComparer.GetHashCode(DebitHc);
 		}
 		if (creditHc_.HasValue)
 		{
-			num ^= pbc::ProtobufEqualityComparers.BitwiseNullableDoubleEqualityComparer.GetHashCode(CreditHc);
+			hash ^= pbc::ProtobufEqualityComparers.BitwiseNullableDoubleEqualityComparer.GetHashCode(CreditHc);
 		}
 		if (amountHc_.HasValue)
 		{
-			num ^= pbc::ProtobufEqualityComparers.BitwiseNullableDoubleEqualityComparer.GetHashCode(AmountHc);
+			hash ^= pbc::ProtobufEqualityComparers.BitwiseNullableDoubleEqualityComparer.GetHashCode(AmountHc);
 		}
 		if (residualAmountHc_.HasValue)
 		{
-			num ^= pbc::ProtobufEqualityComparers.BitwiseNullableDoubleEqualityComparer.GetHashCode(ResidualAmountHc);
+			hash ^= pbc::ProtobufEqualityComparers.BitwiseNullableDoubleEqualityComparer.GetHashCode(ResidualAmountHc);
 		}
 		if (balanceFc_.HasValue)
 		{
-			num ^= pbc::ProtobufEqualityComparers.BitwiseNullableDoubleEqualityComparer.GetHashCode(BalanceFc);
+			hash ^= pbc::ProtobufEqualityComparers.BitwiseNullableDoubleEqualityComparer.GetHashCode(BalanceFc);
 		}
 		if (year_ != null)
 		{
-			num ^= Year.GetHashCode();
+			hash ^= Year.GetHashCode();
 		}
 		if (period_.HasValue)
 		{
-			num ^= Period.GetHashCode();
+			hash ^= Period.GetHashCode();
 		}
 		if (taxPeriod_.HasValue)
 		{
-			num ^= TaxPeriod.GetHashCode();
+			hash ^= TaxPeriod.GetHashCode();
 		}
 		if (reportPeriod_.HasValue)
 		{
-			num ^= ReportPeriod.GetHashCode();
+			hash ^= ReportPeriod.GetHashCode();
 		}
 		if (module_ != null)
 		{
-			num ^= Module.GetHashCode();
+			hash ^= Module.GetHashCode();
 		}
 		if (financialBatchId_ != null)
 		{
-			num ^= FinancialBatchId.GetHashCode();
+			hash ^= FinancialBatchId.GetHashCode();
 		}
 		if (financialBatchNo_.HasValue)
 		{
-			num ^= FinancialBatchNo.GetHashCode();
+			hash ^= FinancialBatchNo.GetHashCode();
 		}
 		if (exchangeOp_ != null)
 		{
-			num ^= ExchangeOp.GetHashCode();
+			hash ^= ExchangeOp.GetHashCode();
 		}
 		if (transactionTypeId_ != null)
 		{
-			num ^= TransactionTypeId.GetHashCode();
+			hash ^= TransactionTypeId.GetHashCode();
 		}
 		if (referenceDocumentNumber_ != null)
 		{
-			num ^= ReferenceDocumentNumber.GetHashCode();
+			hash ^= ReferenceDocumentNumber.GetHashCode();
 		}
 		if (matchingNumber_ != null)
 		{
-			num ^= MatchingNumber.GetHashCode();
+			hash ^= MatchingNumber.GetHashCode();
 		}
 		if (transactionNumber_ != null)
 		{
-			num ^= TransactionNumber.GetHashCode();
+			hash ^= TransactionNumber.GetHashCode();
 		}
 		if (transactionExternalNumber_ != null)
 		{
-			num ^= TransactionExternalNumber.GetHashCode();
+			hash ^= TransactionExternalNumber.GetHashCode();
 		}
 		if (partnerGroupId_ != null)
 		{
-			num ^= PartnerGroupId.GetHashCode();
+			hash ^= PartnerGroupId.GetHashCode();
 		}
 		if (transactionStatus_.HasValue)
 		{
-			num ^= TransactionStatus.GetHashCode();
+			hash ^= TransactionStatus.GetHashCode();
 		}
 		if (divideExchangeRate_.HasValue)
 		{
-			num ^= pbc::ProtobufEqualityComparers.BitwiseNullableDoubleEqualityComparer.GetHashCode(DivideExchangeRate);
+			hash ^= pbc::ProtobufEqualityComparers.BitwiseNullableDoubleEqualityComparer.GetHashCode(DivideExchangeRate);
 		}
 		if (totalAmountFc_.HasValue)
 		{
-			num ^= pbc::ProtobufEqualityComparers.BitwiseNullableDoubleEqualityComparer.GetHashCode(TotalAmountFc);
+			hash ^= pbc::ProtobufEqualityComparers.BitwiseNullableDoubleEqualityComparer.GetHashCode(TotalAmountFc);
 		}
 		if (totalTaxAmountFc_.HasValue)
 		{
-			num ^= pbc::ProtobufEqualityComparers.BitwiseNullableDoubleEqualityComparer.GetHashCode(TotalTaxAmountFc);
+			hash ^= pbc::ProtobufEqualityComparers.BitwiseNullableDoubleEqualityComparer.GetHashCode(TotalTaxAmountFc);
 		}
 		if (totalDiscountAmountFc_.HasValue)
 		{
-			num ^= pbc::ProtobufEqualityComparers.BitwiseNullableDoubleEqualityComparer.GetHashCode(TotalDiscountAmountFc);
+			hash ^= pbc::ProtobufEqualityComparers.BitwiseNullableDoubleEqualityComparer.GetHashCode(TotalDiscountAmountFc);
 		}
 		if (adjustmentFc_.HasValue)
 		{
-			num ^= pbc::ProtobufEqualityComparers.BitwiseNullableDoubleEqualityComparer.GetHashCode(AdjustmentFc);
+			hash ^= pbc::ProtobufEqualityComparers.BitwiseNullableDoubleEqualityComparer.GetHashCode(AdjustmentFc);
 		}
 		if (adjustmentHc_.HasValue)
 		{
-			num ^= pbc::ProtobufEqualityComparers.BitwiseNullableDoubleEqualityComparer.GetHashCode(AdjustmentHc);
+			hash ^= pbc::ProtobufEqualityComparers.BitwiseNullableDoubleEqualityComparer.GetHashCode(AdjustmentHc);
 		}
 		if (totalAmountHc_.HasValue)
 		{
-			num ^= pbc::ProtobufEqualityComparers.BitwiseNullableDoubleEqualityComparer.GetHashCode(TotalAmountHc);
+			hash ^= pbc::ProtobufEqualityComparers.BitwiseNullableDoubleEqualityComparer.GetHashCode(TotalAmountHc);
 		}
 		if (totalTaxAmountHc_.HasValue)
 		{
-			num ^= pbc::ProtobufEqualityComparers.BitwiseNullableDoubleEqualityComparer.GetHashCode(TotalTaxAmountHc);
+			hash ^= pbc::ProtobufEqualityComparers.BitwiseNullableDoubleEqualityComparer.GetHashCode(TotalTaxAmountHc);
 		}
 		if (totalDiscountAmountHc_.HasValue)
 		{
-			num ^= pbc::ProtobufEqualityComparers.BitwiseNullableDoubleEqualityComparer.GetHashCode(TotalDiscountAmountHc);
+			hash ^= pbc::ProtobufEqualityComparers.BitwiseNullableDoubleEqualityComparer.GetHashCode(TotalDiscountAmountHc);
 		}
 		if (currencyDiffAmount_.HasValue)
 		{
-			num ^= pbc::ProtobufEqualityComparers.BitwiseNullableDoubleEqualityComparer.GetHashCode(CurrencyDiffAmount);
+			hash ^= pbc::ProtobufEqualityComparers.BitwiseNullableDoubleEqualityComparer.GetHashCode(CurrencyDiffAmount);
 		}
 		if ((object)meta_ != null)
 		{
 			// Value and Struct supply value-based hashes, so equal metadata or properties add the
 			// same value.
-			num ^= Meta.GetHashCode();
+			hash ^= Meta.GetHashCode();
 		}
 		if (createdBy_ != null)
 		{
-			num ^= CreatedBy.GetHashCode();
+			hash ^= CreatedBy.GetHashCode();
 		}
 		if (createdAt_ != null)
 		{
-			num ^= CreatedAt.GetHashCode();
+			hash ^= CreatedAt.GetHashCode();
 		}
 		if ((object)properties_ != null)
 		{
-			num ^= Properties.GetHashCode();
+			hash ^= Properties.GetHashCode();
 		}
 		if (isImported_.HasValue)
 		{
-			num ^= IsImported.GetHashCode();
+			hash ^= IsImported.GetHashCode();
 		}
 		// Unknown fields are hashed because they also take part in Equals.
 		if (_unknownFields != null)
 		{
-			num ^= _unknownFields.GetHashCode();
+			hash ^= _unknownFields.GetHashCode();
 		}
 		// Equal messages always give equal results, because every field mixed in here is also
 		// compared in Equals.
-		return num;
+		return hash;
 	}
 
 	[global::System.Diagnostics.DebuggerNonUserCode]
@@ -3054,344 +3054,344 @@ public sealed class TransactionEntryRes : IMessage<TransactionEntryRes>, IMessag
 		// Follows InternalWriteTo field by field. The result becomes the length prefix when this
 		// message is nested or framed, so any condition or field added on one side must be added
 		// to the other.
-		int num = 0;
+		int size = 0;
 		if (Id.Length != 0)
 		{
 			// One byte for tag 10, plus the length varint and the UTF-8 bytes. For example, an Id
 			// of "abc" costs 1 + 1 + 3 = 5 bytes.
-			num += 1 + pb::CodedOutputStream.ComputeStringSize(Id);
+			size += 1 + pb::CodedOutputStream.ComputeStringSize(Id);
 		}
 		if (lineId_ != null)
 		{
 			// The codec's size includes its own tag, the wrapper's length prefix and the inner
 			// field. It is computed from the value in the same way WriteTagAndValue writes it.
-			num += _single_lineId_codec.CalculateSizeWithTag(LineId);
+			size += _single_lineId_codec.CalculateSizeWithTag(LineId);
 		}
 		if (batchNo_.HasValue)
 		{
-			num += _single_batchNo_codec.CalculateSizeWithTag(BatchNo);
+			size += _single_batchNo_codec.CalculateSizeWithTag(BatchNo);
 		}
 		if (postingDate_ != null)
 		{
 			// One tag byte because field 4's tag, 34, is below 128. ComputeMessageSize adds the
 			// length prefix to the Timestamp's own size.
-			num += 1 + pb::CodedOutputStream.ComputeMessageSize(PostingDate);
+			size += 1 + pb::CodedOutputStream.ComputeMessageSize(PostingDate);
 		}
 		if (accountId_ != null)
 		{
-			num += _single_accountId_codec.CalculateSizeWithTag(AccountId);
+			size += _single_accountId_codec.CalculateSizeWithTag(AccountId);
 		}
 		if (note_ != null)
 		{
-			num += _single_note_codec.CalculateSizeWithTag(Note);
+			size += _single_note_codec.CalculateSizeWithTag(Note);
 		}
 		if (side_ != null)
 		{
-			num += _single_side_codec.CalculateSizeWithTag(Side);
+			size += _single_side_codec.CalculateSizeWithTag(Side);
 		}
 		if (debit_.HasValue)
 		{
-			num += _single_debit_codec.CalculateSizeWithTag(Debit);
+			size += _single_debit_codec.CalculateSizeWithTag(Debit);
 		}
 		if (credit_.HasValue)
 		{
-			num += _single_credit_codec.CalculateSizeWithTag(Credit);
+			size += _single_credit_codec.CalculateSizeWithTag(Credit);
 		}
 		if (currency_ != null)
 		{
-			num += _single_currency_codec.CalculateSizeWithTag(Currency);
+			size += _single_currency_codec.CalculateSizeWithTag(Currency);
 		}
 		if (amountFc_.HasValue)
 		{
-			num += _single_amountFc_codec.CalculateSizeWithTag(AmountFc);
+			size += _single_amountFc_codec.CalculateSizeWithTag(AmountFc);
 		}
 		if (exchangeRate_.HasValue)
 		{
-			num += _single_exchangeRate_codec.CalculateSizeWithTag(ExchangeRate);
+			size += _single_exchangeRate_codec.CalculateSizeWithTag(ExchangeRate);
 		}
 		if (transactionId_ != null)
 		{
-			num += _single_transactionId_codec.CalculateSizeWithTag(TransactionId);
+			size += _single_transactionId_codec.CalculateSizeWithTag(TransactionId);
 		}
 		if (balanceHc_.HasValue)
 		{
-			num += _single_balanceHc_codec.CalculateSizeWithTag(BalanceHc);
+			size += _single_balanceHc_codec.CalculateSizeWithTag(BalanceHc);
 		}
 		if (companyId_ != null)
 		{
-			num += _single_companyId_codec.CalculateSizeWithTag(CompanyId);
+			size += _single_companyId_codec.CalculateSizeWithTag(CompanyId);
 		}
 		if (mappingSchemeVersion_ != null)
 		{
-			num += _single_mappingSchemeVersion_codec.CalculateSizeWithTag(MappingSchemeVersion);
+			size += _single_mappingSchemeVersion_codec.CalculateSizeWithTag(MappingSchemeVersion);
 		}
 		if (isControlAccount_.HasValue)
 		{
-			num += _single_isControlAccount_codec.CalculateSizeWithTag(IsControlAccount);
+			size += _single_isControlAccount_codec.CalculateSizeWithTag(IsControlAccount);
 		}
 		if (isIntegration_.HasValue)
 		{
-			num += _single_isIntegration_codec.CalculateSizeWithTag(IsIntegration);
+			size += _single_isIntegration_codec.CalculateSizeWithTag(IsIntegration);
 		}
 		if (partnerId_ != null)
 		{
-			num += _single_partnerId_codec.CalculateSizeWithTag(PartnerId);
+			size += _single_partnerId_codec.CalculateSizeWithTag(PartnerId);
 		}
 		if (dimensionSetFormat_ != null)
 		{
-			num += _single_dimensionSetFormat_codec.CalculateSizeWithTag(DimensionSetFormat);
+			size += _single_dimensionSetFormat_codec.CalculateSizeWithTag(DimensionSetFormat);
 		}
 		if (dimensionSetId_ != null)
 		{
-			num += _single_dimensionSetId_codec.CalculateSizeWithTag(DimensionSetId);
+			size += _single_dimensionSetId_codec.CalculateSizeWithTag(DimensionSetId);
 		}
 		if (dimension1_ != null)
 		{
-			num += _single_dimension1_codec.CalculateSizeWithTag(Dimension1);
+			size += _single_dimension1_codec.CalculateSizeWithTag(Dimension1);
 		}
 		if (dimension2_ != null)
 		{
-			num += _single_dimension2_codec.CalculateSizeWithTag(Dimension2);
+			size += _single_dimension2_codec.CalculateSizeWithTag(Dimension2);
 		}
 		if (dimension3_ != null)
 		{
-			num += _single_dimension3_codec.CalculateSizeWithTag(Dimension3);
+			size += _single_dimension3_codec.CalculateSizeWithTag(Dimension3);
 		}
 		if (dimension4_ != null)
 		{
-			num += _single_dimension4_codec.CalculateSizeWithTag(Dimension4);
+			size += _single_dimension4_codec.CalculateSizeWithTag(Dimension4);
 		}
 		if (dimension5_ != null)
 		{
-			num += _single_dimension5_codec.CalculateSizeWithTag(Dimension5);
+			size += _single_dimension5_codec.CalculateSizeWithTag(Dimension5);
 		}
 		if (dimension6_ != null)
 		{
-			num += _single_dimension6_codec.CalculateSizeWithTag(Dimension6);
+			size += _single_dimension6_codec.CalculateSizeWithTag(Dimension6);
 		}
 		if (dimension7_ != null)
 		{
-			num += _single_dimension7_codec.CalculateSizeWithTag(Dimension7);
+			size += _single_dimension7_codec.CalculateSizeWithTag(Dimension7);
 		}
 		if (dimension8_ != null)
 		{
-			num += _single_dimension8_codec.CalculateSizeWithTag(Dimension8);
+			size += _single_dimension8_codec.CalculateSizeWithTag(Dimension8);
 		}
 		if (dimension9_ != null)
 		{
-			num += _single_dimension9_codec.CalculateSizeWithTag(Dimension9);
+			size += _single_dimension9_codec.CalculateSizeWithTag(Dimension9);
 		}
 		if (dimension10_ != null)
 		{
-			num += _single_dimension10_codec.CalculateSizeWithTag(Dimension10);
+			size += _single_dimension10_codec.CalculateSizeWithTag(Dimension10);
 		}
 		if (dimension11_ != null)
 		{
-			num += _single_dimension11_codec.CalculateSizeWithTag(Dimension11);
+			size += _single_dimension11_codec.CalculateSizeWithTag(Dimension11);
 		}
 		if (dimension12_ != null)
 		{
-			num += _single_dimension12_codec.CalculateSizeWithTag(Dimension12);
+			size += _single_dimension12_codec.CalculateSizeWithTag(Dimension12);
 		}
 		if (documentDate_ != null)
 		{
 			// Two tag bytes because field 34's tag, 274, needs two varint bytes.
-			num += 2 + pb::CodedOutputStream.ComputeMessageSize(DocumentDate);
+			size += 2 + pb::CodedOutputStream.ComputeMessageSize(DocumentDate);
 		}
 		if (dueDate_ != null)
 		{
-			num += 2 + pb::CodedOutputStream.ComputeMessageSize(DueDate);
+			size += 2 + pb::CodedOutputStream.ComputeMessageSize(DueDate);
 		}
 		if (overDueDays_.HasValue)
 		{
-			num += _single_overDueDays_codec.CalculateSizeWithTag(OverDueDays);
+			size += _single_overDueDays_codec.CalculateSizeWithTag(OverDueDays);
 		}
 		if (isDownPayment_.HasValue)
 		{
-			num += _single_isDownPayment_codec.CalculateSizeWithTag(IsDownPayment);
+			size += _single_isDownPayment_codec.CalculateSizeWithTag(IsDownPayment);
 		}
 		if (isReconciled_.HasValue)
 		{
-			num += _single_isReconciled_codec.CalculateSizeWithTag(IsReconciled);
+			size += _single_isReconciled_codec.CalculateSizeWithTag(IsReconciled);
 		}
 		if (residualAmountFc_.HasValue)
 		{
-			num += _single_residualAmountFc_codec.CalculateSizeWithTag(ResidualAmountFc);
+			size += _single_residualAmountFc_codec.CalculateSizeWithTag(ResidualAmountFc);
 		}
 		if (lineNo_.HasValue)
 		{
-			num += _single_lineNo_codec.CalculateSizeWithTag(LineNo);
+			size += _single_lineNo_codec.CalculateSizeWithTag(LineNo);
 		}
 		if (referenceLineId_ != null)
 		{
-			num += _single_referenceLineId_codec.CalculateSizeWithTag(ReferenceLineId);
+			size += _single_referenceLineId_codec.CalculateSizeWithTag(ReferenceLineId);
 		}
 		if (description_ != null)
 		{
-			num += _single_description_codec.CalculateSizeWithTag(Description);
+			size += _single_description_codec.CalculateSizeWithTag(Description);
 		}
 		if (referenceNote_ != null)
 		{
-			num += _single_referenceNote_codec.CalculateSizeWithTag(ReferenceNote);
+			size += _single_referenceNote_codec.CalculateSizeWithTag(ReferenceNote);
 		}
 		if (internalRefId_ != null)
 		{
-			num += _single_internalRefId_codec.CalculateSizeWithTag(InternalRefId);
+			size += _single_internalRefId_codec.CalculateSizeWithTag(InternalRefId);
 		}
 		if (correlationalId_ != null)
 		{
-			num += _single_correlationalId_codec.CalculateSizeWithTag(CorrelationalId);
+			size += _single_correlationalId_codec.CalculateSizeWithTag(CorrelationalId);
 		}
 		if (debitHc_.HasValue)
 		{
-			num += _single_debitHc_codec.CalculateSizeWithTag(DebitHc);
+			size += _single_debitHc_codec.CalculateSizeWithTag(DebitHc);
 		}
 		if (creditHc_.HasValue)
 		{
-			num += _single_creditHc_codec.CalculateSizeWithTag(CreditHc);
+			size += _single_creditHc_codec.CalculateSizeWithTag(CreditHc);
 		}
 		if (amountHc_.HasValue)
 		{
-			num += _single_amountHc_codec.CalculateSizeWithTag(AmountHc);
+			size += _single_amountHc_codec.CalculateSizeWithTag(AmountHc);
 		}
 		if (residualAmountHc_.HasValue)
 		{
-			num += _single_residualAmountHc_codec.CalculateSizeWithTag(ResidualAmountHc);
+			size += _single_residualAmountHc_codec.CalculateSizeWithTag(ResidualAmountHc);
 		}
 		if (balanceFc_.HasValue)
 		{
-			num += _single_balanceFc_codec.CalculateSizeWithTag(BalanceFc);
+			size += _single_balanceFc_codec.CalculateSizeWithTag(BalanceFc);
 		}
 		if (year_ != null)
 		{
-			num += _single_year_codec.CalculateSizeWithTag(Year);
+			size += _single_year_codec.CalculateSizeWithTag(Year);
 		}
 		if (period_.HasValue)
 		{
-			num += _single_period_codec.CalculateSizeWithTag(Period);
+			size += _single_period_codec.CalculateSizeWithTag(Period);
 		}
 		if (taxPeriod_.HasValue)
 		{
-			num += _single_taxPeriod_codec.CalculateSizeWithTag(TaxPeriod);
+			size += _single_taxPeriod_codec.CalculateSizeWithTag(TaxPeriod);
 		}
 		if (reportPeriod_.HasValue)
 		{
-			num += _single_reportPeriod_codec.CalculateSizeWithTag(ReportPeriod);
+			size += _single_reportPeriod_codec.CalculateSizeWithTag(ReportPeriod);
 		}
 		if (module_ != null)
 		{
-			num += _single_module_codec.CalculateSizeWithTag(Module);
+			size += _single_module_codec.CalculateSizeWithTag(Module);
 		}
 		if (financialBatchId_ != null)
 		{
-			num += _single_financialBatchId_codec.CalculateSizeWithTag(FinancialBatchId);
+			size += _single_financialBatchId_codec.CalculateSizeWithTag(FinancialBatchId);
 		}
 		if (financialBatchNo_.HasValue)
 		{
-			num += _single_financialBatchNo_codec.CalculateSizeWithTag(FinancialBatchNo);
+			size += _single_financialBatchNo_codec.CalculateSizeWithTag(FinancialBatchNo);
 		}
 		if (exchangeOp_ != null)
 		{
-			num += _single_exchangeOp_codec.CalculateSizeWithTag(ExchangeOp);
+			size += _single_exchangeOp_codec.CalculateSizeWithTag(ExchangeOp);
 		}
 		if (transactionTypeId_ != null)
 		{
-			num += _single_transactionTypeId_codec.CalculateSizeWithTag(TransactionTypeId);
+			size += _single_transactionTypeId_codec.CalculateSizeWithTag(TransactionTypeId);
 		}
 		if (referenceDocumentNumber_ != null)
 		{
-			num += _single_referenceDocumentNumber_codec.CalculateSizeWithTag(ReferenceDocumentNumber);
+			size += _single_referenceDocumentNumber_codec.CalculateSizeWithTag(ReferenceDocumentNumber);
 		}
 		if (matchingNumber_ != null)
 		{
-			num += _single_matchingNumber_codec.CalculateSizeWithTag(MatchingNumber);
+			size += _single_matchingNumber_codec.CalculateSizeWithTag(MatchingNumber);
 		}
 		if (transactionNumber_ != null)
 		{
-			num += _single_transactionNumber_codec.CalculateSizeWithTag(TransactionNumber);
+			size += _single_transactionNumber_codec.CalculateSizeWithTag(TransactionNumber);
 		}
 		if (transactionExternalNumber_ != null)
 		{
-			num += _single_transactionExternalNumber_codec.CalculateSizeWithTag(TransactionExternalNumber);
+			size += _single_transactionExternalNumber_codec.CalculateSizeWithTag(TransactionExternalNumber);
 		}
 		if (partnerGroupId_ != null)
 		{
-			num += _single_partnerGroupId_codec.CalculateSizeWithTag(PartnerGroupId);
+			size += _single_partnerGroupId_codec.CalculateSizeWithTag(PartnerGroupId);
 		}
 		if (transactionStatus_.HasValue)
 		{
-			num += _single_transactionStatus_codec.CalculateSizeWithTag(TransactionStatus);
+			size += _single_transactionStatus_codec.CalculateSizeWithTag(TransactionStatus);
 		}
 		if (divideExchangeRate_.HasValue)
 		{
-			num += _single_divideExchangeRate_codec.CalculateSizeWithTag(DivideExchangeRate);
+			size += _single_divideExchangeRate_codec.CalculateSizeWithTag(DivideExchangeRate);
 		}
 		if (totalAmountFc_.HasValue)
 		{
-			num += _single_totalAmountFc_codec.CalculateSizeWithTag(TotalAmountFc);
+			size += _single_totalAmountFc_codec.CalculateSizeWithTag(TotalAmountFc);
 		}
 		if (totalTaxAmountFc_.HasValue)
 		{
-			num += _single_totalTaxAmountFc_codec.CalculateSizeWithTag(TotalTaxAmountFc);
+			size += _single_totalTaxAmountFc_codec.CalculateSizeWithTag(TotalTaxAmountFc);
 		}
 		if (totalDiscountAmountFc_.HasValue)
 		{
-			num += _single_totalDiscountAmountFc_codec.CalculateSizeWithTag(TotalDiscountAmountFc);
+			size += _single_totalDiscountAmountFc_codec.CalculateSizeWithTag(TotalDiscountAmountFc);
 		}
 		if (adjustmentFc_.HasValue)
 		{
-			num += _single_adjustmentFc_codec.CalculateSizeWithTag(AdjustmentFc);
+			size += _single_adjustmentFc_codec.CalculateSizeWithTag(AdjustmentFc);
 		}
 		if (adjustmentHc_.HasValue)
 		{
-			num += _single_adjustmentHc_codec.CalculateSizeWithTag(AdjustmentHc);
+			size += _single_adjustmentHc_codec.CalculateSizeWithTag(AdjustmentHc);
 		}
 		if (totalAmountHc_.HasValue)
 		{
-			num += _single_totalAmountHc_codec.CalculateSizeWithTag(TotalAmountHc);
+			size += _single_totalAmountHc_codec.CalculateSizeWithTag(TotalAmountHc);
 		}
 		if (totalTaxAmountHc_.HasValue)
 		{
-			num += _single_totalTaxAmountHc_codec.CalculateSizeWithTag(TotalTaxAmountHc);
+			size += _single_totalTaxAmountHc_codec.CalculateSizeWithTag(TotalTaxAmountHc);
 		}
 		if (totalDiscountAmountHc_.HasValue)
 		{
-			num += _single_totalDiscountAmountHc_codec.CalculateSizeWithTag(TotalDiscountAmountHc);
+			size += _single_totalDiscountAmountHc_codec.CalculateSizeWithTag(TotalDiscountAmountHc);
 		}
 		if (currencyDiffAmount_.HasValue)
 		{
-			num += _single_currencyDiffAmount_codec.CalculateSizeWithTag(CurrencyDiffAmount);
+			size += _single_currencyDiffAmount_codec.CalculateSizeWithTag(CurrencyDiffAmount);
 		}
 		if ((object)meta_ != null)
 		{
 			// Meta, CreatedAt and Properties each add two tag bytes, matching the two-byte raw
 			// tags written in InternalWriteTo.
-			num += 2 + pb::CodedOutputStream.ComputeMessageSize(Meta);
+			size += 2 + pb::CodedOutputStream.ComputeMessageSize(Meta);
 		}
 		if (createdBy_ != null)
 		{
-			num += _single_createdBy_codec.CalculateSizeWithTag(CreatedBy);
+			size += _single_createdBy_codec.CalculateSizeWithTag(CreatedBy);
 		}
 		if (createdAt_ != null)
 		{
-			num += 2 + pb::CodedOutputStream.ComputeMessageSize(CreatedAt);
+			size += 2 + pb::CodedOutputStream.ComputeMessageSize(CreatedAt);
 		}
 		if ((object)properties_ != null)
 		{
-			num += 2 + pb::CodedOutputStream.ComputeMessageSize(Properties);
+			size += 2 + pb::CodedOutputStream.ComputeMessageSize(Properties);
 		}
 		if (isImported_.HasValue)
 		{
-			num += _single_isImported_codec.CalculateSizeWithTag(IsImported);
+			size += _single_isImported_codec.CalculateSizeWithTag(IsImported);
 		}
 		if (_unknownFields != null)
 		{
 			// Unknown fields add the bytes they will take when written after the declared fields.
-			num += _unknownFields.CalculateSize();
+			size += _unknownFields.CalculateSize();
 		}
 		// The total is exact only while no field changes between this call and the write that
 		// follows it.
-		return num;
+		return size;
 	}
 
 	[global::System.Diagnostics.DebuggerNonUserCode]
@@ -3892,18 +3892,18 @@ public sealed class TransactionEntryRes : IMessage<TransactionEntryRes>, IMessag
 	[global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
 	void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input)
 	{
-		uint num;
+		uint tag;
 		// ReadTag returns 0 at the end of the input or of the current length-limited message,
 		// which ends the loop.
-		while ((num = input.ReadTag()) != 0)
+		while ((tag = input.ReadTag()) != 0)
 		{
 			// Wire type 4 marks the end of a group. Stopping here lets this message be read as a
 			// group inside an enclosing message.
-			if ((num & 7) == 4)
+			if ((tag & 7) == 4)
 			{
 				break;
 			}
-			switch (num)
+			switch (tag)
 			{
 			default:
 				// Any tag not listed is kept in _unknownFields and not dropped. This covers field
@@ -3918,24 +3918,24 @@ public sealed class TransactionEntryRes : IMessage<TransactionEntryRes>, IMessag
 				break;
 			case 18u:
 			{
-				string text = _single_lineId_codec.Read(ref input);
+				string value = _single_lineId_codec.Read(ref input);
 				// When a tag repeats in the input, a later empty wrapper does not overwrite an
 				// earlier value. Reading LineId "X" and then "" leaves "X", while the first
 				// occurrence is always taken because the field starts null.
-				if (lineId_ == null || text != "")
+				if (lineId_ == null || value != "")
 				{
-					LineId = text;
+					LineId = value;
 				}
 				break;
 			}
 			case 26u:
 			{
-				long? num2 = _single_batchNo_codec.Read(ref input);
+				long? value = _single_batchNo_codec.Read(ref input);
 				// A zero does not replace a set value, so repeated BatchNo entries of 5 and then 0
 				// leave 5.
-				if (!batchNo_.HasValue || num2 != 0L)
+				if (!batchNo_.HasValue || value != 0L)
 				{
-					BatchNo = num2;
+					BatchNo = value;
 				}
 				break;
 			}
@@ -3950,266 +3950,266 @@ public sealed class TransactionEntryRes : IMessage<TransactionEntryRes>, IMessag
 				break;
 			case 42u:
 			{
-				string text = _single_accountId_codec.Read(ref input);
-				if (accountId_ == null || text != "")
+				string value = _single_accountId_codec.Read(ref input);
+				if (accountId_ == null || value != "")
 				{
-					AccountId = text;
+					AccountId = value;
 				}
 				break;
 			}
 			case 50u:
 			{
-				string text = _single_note_codec.Read(ref input);
-				if (note_ == null || text != "")
+				string value = _single_note_codec.Read(ref input);
+				if (note_ == null || value != "")
 				{
-					Note = text;
+					Note = value;
 				}
 				break;
 			}
 			case 58u:
 			{
-				string text = _single_side_codec.Read(ref input);
-				if (side_ == null || text != "")
+				string value = _single_side_codec.Read(ref input);
+				if (side_ == null || value != "")
 				{
-					Side = text;
+					Side = value;
 				}
 				break;
 			}
 			case 66u:
 			{
-				double? num4 = _single_debit_codec.Read(ref input);
+				double? value = _single_debit_codec.Read(ref input);
 				// Doubles follow the zero rule, and a NaN read is always taken, since NaN != 0.0
 				// is true.
-				if (!debit_.HasValue || num4 != 0.0)
+				if (!debit_.HasValue || value != 0.0)
 				{
-					Debit = num4;
+					Debit = value;
 				}
 				break;
 			}
 			case 74u:
 			{
-				double? num4 = _single_credit_codec.Read(ref input);
-				if (!credit_.HasValue || num4 != 0.0)
+				double? value = _single_credit_codec.Read(ref input);
+				if (!credit_.HasValue || value != 0.0)
 				{
-					Credit = num4;
+					Credit = value;
 				}
 				break;
 			}
 			case 82u:
 			{
-				string text = _single_currency_codec.Read(ref input);
-				if (currency_ == null || text != "")
+				string value = _single_currency_codec.Read(ref input);
+				if (currency_ == null || value != "")
 				{
-					Currency = text;
+					Currency = value;
 				}
 				break;
 			}
 			case 90u:
 			{
-				double? num4 = _single_amountFc_codec.Read(ref input);
-				if (!amountFc_.HasValue || num4 != 0.0)
+				double? value = _single_amountFc_codec.Read(ref input);
+				if (!amountFc_.HasValue || value != 0.0)
 				{
-					AmountFc = num4;
+					AmountFc = value;
 				}
 				break;
 			}
 			case 98u:
 			{
-				double? num4 = _single_exchangeRate_codec.Read(ref input);
-				if (!exchangeRate_.HasValue || num4 != 0.0)
+				double? value = _single_exchangeRate_codec.Read(ref input);
+				if (!exchangeRate_.HasValue || value != 0.0)
 				{
-					ExchangeRate = num4;
+					ExchangeRate = value;
 				}
 				break;
 			}
 			case 106u:
 			{
-				string text = _single_transactionId_codec.Read(ref input);
-				if (transactionId_ == null || text != "")
+				string value = _single_transactionId_codec.Read(ref input);
+				if (transactionId_ == null || value != "")
 				{
-					TransactionId = text;
+					TransactionId = value;
 				}
 				break;
 			}
 			case 114u:
 			{
-				double? num4 = _single_balanceHc_codec.Read(ref input);
-				if (!balanceHc_.HasValue || num4 != 0.0)
+				double? value = _single_balanceHc_codec.Read(ref input);
+				if (!balanceHc_.HasValue || value != 0.0)
 				{
-					BalanceHc = num4;
+					BalanceHc = value;
 				}
 				break;
 			}
 			case 122u:
 			{
-				string text = _single_companyId_codec.Read(ref input);
-				if (companyId_ == null || text != "")
+				string value = _single_companyId_codec.Read(ref input);
+				if (companyId_ == null || value != "")
 				{
-					CompanyId = text;
+					CompanyId = value;
 				}
 				break;
 			}
 			case 130u:
 			{
-				string text = _single_mappingSchemeVersion_codec.Read(ref input);
-				if (mappingSchemeVersion_ == null || text != "")
+				string value = _single_mappingSchemeVersion_codec.Read(ref input);
+				if (mappingSchemeVersion_ == null || value != "")
 				{
-					MappingSchemeVersion = text;
+					MappingSchemeVersion = value;
 				}
 				break;
 			}
 			case 138u:
 			{
-				bool? flag = _single_isControlAccount_codec.Read(ref input);
+				bool? value = _single_isControlAccount_codec.Read(ref input);
 				// A false that is read never clears a true already set, but it is stored when the
 				// flag is still unset.
-				if (!isControlAccount_.HasValue || flag != false)
+				if (!isControlAccount_.HasValue || value != false)
 				{
-					IsControlAccount = flag;
+					IsControlAccount = value;
 				}
 				break;
 			}
 			case 146u:
 			{
-				bool? flag = _single_isIntegration_codec.Read(ref input);
-				if (!isIntegration_.HasValue || flag != false)
+				bool? value = _single_isIntegration_codec.Read(ref input);
+				if (!isIntegration_.HasValue || value != false)
 				{
-					IsIntegration = flag;
+					IsIntegration = value;
 				}
 				break;
 			}
 			case 154u:
 			{
-				string text = _single_partnerId_codec.Read(ref input);
-				if (partnerId_ == null || text != "")
+				string value = _single_partnerId_codec.Read(ref input);
+				if (partnerId_ == null || value != "")
 				{
-					PartnerId = text;
+					PartnerId = value;
 				}
 				break;
 			}
 			case 162u:
 			{
-				string text = _single_dimensionSetFormat_codec.Read(ref input);
-				if (dimensionSetFormat_ == null || text != "")
+				string value = _single_dimensionSetFormat_codec.Read(ref input);
+				if (dimensionSetFormat_ == null || value != "")
 				{
-					DimensionSetFormat = text;
+					DimensionSetFormat = value;
 				}
 				break;
 			}
 			case 170u:
 			{
-				string text = _single_dimensionSetId_codec.Read(ref input);
-				if (dimensionSetId_ == null || text != "")
+				string value = _single_dimensionSetId_codec.Read(ref input);
+				if (dimensionSetId_ == null || value != "")
 				{
-					DimensionSetId = text;
+					DimensionSetId = value;
 				}
 				break;
 			}
 			case 178u:
 			{
-				string text = _single_dimension1_codec.Read(ref input);
-				if (dimension1_ == null || text != "")
+				string value = _single_dimension1_codec.Read(ref input);
+				if (dimension1_ == null || value != "")
 				{
-					Dimension1 = text;
+					Dimension1 = value;
 				}
 				break;
 			}
 			case 186u:
 			{
-				string text = _single_dimension2_codec.Read(ref input);
-				if (dimension2_ == null || text != "")
+				string value = _single_dimension2_codec.Read(ref input);
+				if (dimension2_ == null || value != "")
 				{
-					Dimension2 = text;
+					Dimension2 = value;
 				}
 				break;
 			}
 			case 194u:
 			{
-				string text = _single_dimension3_codec.Read(ref input);
-				if (dimension3_ == null || text != "")
+				string value = _single_dimension3_codec.Read(ref input);
+				if (dimension3_ == null || value != "")
 				{
-					Dimension3 = text;
+					Dimension3 = value;
 				}
 				break;
 			}
 			case 202u:
 			{
-				string text = _single_dimension4_codec.Read(ref input);
-				if (dimension4_ == null || text != "")
+				string value = _single_dimension4_codec.Read(ref input);
+				if (dimension4_ == null || value != "")
 				{
-					Dimension4 = text;
+					Dimension4 = value;
 				}
 				break;
 			}
 			case 210u:
 			{
-				string text = _single_dimension5_codec.Read(ref input);
-				if (dimension5_ == null || text != "")
+				string value = _single_dimension5_codec.Read(ref input);
+				if (dimension5_ == null || value != "")
 				{
-					Dimension5 = text;
+					Dimension5 = value;
 				}
 				break;
 			}
 			case 218u:
 			{
-				string text = _single_dimension6_codec.Read(ref input);
-				if (dimension6_ == null || text != "")
+				string value = _single_dimension6_codec.Read(ref input);
+				if (dimension6_ == null || value != "")
 				{
-					Dimension6 = text;
+					Dimension6 = value;
 				}
 				break;
 			}
 			case 226u:
 			{
-				string text = _single_dimension7_codec.Read(ref input);
-				if (dimension7_ == null || text != "")
+				string value = _single_dimension7_codec.Read(ref input);
+				if (dimension7_ == null || value != "")
 				{
-					Dimension7 = text;
+					Dimension7 = value;
 				}
 				break;
 			}
 			case 234u:
 			{
-				string text = _single_dimension8_codec.Read(ref input);
-				if (dimension8_ == null || text != "")
+				string value = _single_dimension8_codec.Read(ref input);
+				if (dimension8_ == null || value != "")
 				{
-					Dimension8 = text;
+					Dimension8 = value;
 				}
 				break;
 			}
 			case 242u:
 			{
-				string text = _single_dimension9_codec.Read(ref input);
-				if (dimension9_ == null || text != "")
+				string value = _single_dimension9_codec.Read(ref input);
+				if (dimension9_ == null || value != "")
 				{
-					Dimension9 = text;
+					Dimension9 = value;
 				}
 				break;
 			}
 			case 250u:
 			{
-				string text = _single_dimension10_codec.Read(ref input);
-				if (dimension10_ == null || text != "")
+				string value = _single_dimension10_codec.Read(ref input);
+				if (dimension10_ == null || value != "")
 				{
-					Dimension10 = text;
+					Dimension10 = value;
 				}
 				break;
 			}
 			case 258u:
 			{
-				string text = _single_dimension11_codec.Read(ref input);
-				if (dimension11_ == null || text != "")
+				string value = _single_dimension11_codec.Read(ref input);
+				if (dimension11_ == null || value != "")
 				{
-					Dimension11 = text;
+					Dimension11 = value;
 				}
 				break;
 			}
 			case 266u:
 			{
-				string text = _single_dimension12_codec.Read(ref input);
-				if (dimension12_ == null || text != "")
+				string value = _single_dimension12_codec.Read(ref input);
+				if (dimension12_ == null || value != "")
 				{
-					Dimension12 = text;
+					Dimension12 = value;
 				}
 				break;
 			}
@@ -4231,362 +4231,362 @@ public sealed class TransactionEntryRes : IMessage<TransactionEntryRes>, IMessag
 			case 290u:
 			{
 				// Ints follow the zero rule: a later 0 keeps an earlier non-zero OverDueDays.
-				int? num6 = _single_overDueDays_codec.Read(ref input);
-				if (!overDueDays_.HasValue || num6 != 0)
+				int? value = _single_overDueDays_codec.Read(ref input);
+				if (!overDueDays_.HasValue || value != 0)
 				{
-					OverDueDays = num6;
+					OverDueDays = value;
 				}
 				break;
 			}
 			case 298u:
 			{
-				bool? flag = _single_isDownPayment_codec.Read(ref input);
-				if (!isDownPayment_.HasValue || flag != false)
+				bool? value = _single_isDownPayment_codec.Read(ref input);
+				if (!isDownPayment_.HasValue || value != false)
 				{
-					IsDownPayment = flag;
+					IsDownPayment = value;
 				}
 				break;
 			}
 			case 306u:
 			{
-				bool? flag = _single_isReconciled_codec.Read(ref input);
-				if (!isReconciled_.HasValue || flag != false)
+				bool? value = _single_isReconciled_codec.Read(ref input);
+				if (!isReconciled_.HasValue || value != false)
 				{
-					IsReconciled = flag;
+					IsReconciled = value;
 				}
 				break;
 			}
 			case 314u:
 			{
-				double? num4 = _single_residualAmountFc_codec.Read(ref input);
-				if (!residualAmountFc_.HasValue || num4 != 0.0)
+				double? value = _single_residualAmountFc_codec.Read(ref input);
+				if (!residualAmountFc_.HasValue || value != 0.0)
 				{
-					ResidualAmountFc = num4;
+					ResidualAmountFc = value;
 				}
 				break;
 			}
 			case 330u:
 			{
-				int? num6 = _single_lineNo_codec.Read(ref input);
-				if (!lineNo_.HasValue || num6 != 0)
+				int? value = _single_lineNo_codec.Read(ref input);
+				if (!lineNo_.HasValue || value != 0)
 				{
-					LineNo = num6;
+					LineNo = value;
 				}
 				break;
 			}
 			case 346u:
 			{
-				string text = _single_referenceLineId_codec.Read(ref input);
-				if (referenceLineId_ == null || text != "")
+				string value = _single_referenceLineId_codec.Read(ref input);
+				if (referenceLineId_ == null || value != "")
 				{
-					ReferenceLineId = text;
+					ReferenceLineId = value;
 				}
 				break;
 			}
 			case 354u:
 			{
-				string text = _single_description_codec.Read(ref input);
-				if (description_ == null || text != "")
+				string value = _single_description_codec.Read(ref input);
+				if (description_ == null || value != "")
 				{
-					Description = text;
+					Description = value;
 				}
 				break;
 			}
 			case 362u:
 			{
-				string text = _single_referenceNote_codec.Read(ref input);
-				if (referenceNote_ == null || text != "")
+				string value = _single_referenceNote_codec.Read(ref input);
+				if (referenceNote_ == null || value != "")
 				{
-					ReferenceNote = text;
+					ReferenceNote = value;
 				}
 				break;
 			}
 			case 386u:
 			{
-				string text = _single_internalRefId_codec.Read(ref input);
-				if (internalRefId_ == null || text != "")
+				string value = _single_internalRefId_codec.Read(ref input);
+				if (internalRefId_ == null || value != "")
 				{
-					InternalRefId = text;
+					InternalRefId = value;
 				}
 				break;
 			}
 			case 394u:
 			{
-				string text = _single_correlationalId_codec.Read(ref input);
-				if (correlationalId_ == null || text != "")
+				string value = _single_correlationalId_codec.Read(ref input);
+				if (correlationalId_ == null || value != "")
 				{
-					CorrelationalId = text;
+					CorrelationalId = value;
 				}
 				break;
 			}
 			case 410u:
 			{
-				double? num4 = _single_debitHc_codec.Read(ref input);
-				if (!debitHc_.HasValue || num4 != 0.0)
+				double? value = _single_debitHc_codec.Read(ref input);
+				if (!debitHc_.HasValue || value != 0.0)
 				{
-					DebitHc = num4;
+					DebitHc = value;
 				}
 				break;
 			}
 			case 418u:
 			{
-				double? num4 = _single_creditHc_codec.Read(ref input);
-				if (!creditHc_.HasValue || num4 != 0.0)
+				double? value = _single_creditHc_codec.Read(ref input);
+				if (!creditHc_.HasValue || value != 0.0)
 				{
-					CreditHc = num4;
+					CreditHc = value;
 				}
 				break;
 			}
 			case 450u:
 			{
-				double? num4 = _single_amountHc_codec.Read(ref input);
-				if (!amountHc_.HasValue || num4 != 0.0)
+				double? value = _single_amountHc_codec.Read(ref input);
+				if (!amountHc_.HasValue || value != 0.0)
 				{
-					AmountHc = num4;
+					AmountHc = value;
 				}
 				break;
 			}
 			case 466u:
 			{
-				double? num4 = _single_residualAmountHc_codec.Read(ref input);
-				if (!residualAmountHc_.HasValue || num4 != 0.0)
+				double? value = _single_residualAmountHc_codec.Read(ref input);
+				if (!residualAmountHc_.HasValue || value != 0.0)
 				{
-					ResidualAmountHc = num4;
+					ResidualAmountHc = value;
 				}
 				break;
 			}
 			case 474u:
 			{
-				double? num4 = _single_balanceFc_codec.Read(ref input);
-				if (!balanceFc_.HasValue || num4 != 0.0)
+				double? value = _single_balanceFc_codec.Read(ref input);
+				if (!balanceFc_.HasValue || value != 0.0)
 				{
-					BalanceFc = num4;
+					BalanceFc = value;
 				}
 				break;
 			}
 			case 482u:
 			{
-				string text = _single_year_codec.Read(ref input);
-				if (year_ == null || text != "")
+				string value = _single_year_codec.Read(ref input);
+				if (year_ == null || value != "")
 				{
-					Year = text;
+					Year = value;
 				}
 				break;
 			}
 			case 490u:
 			{
-				int? num6 = _single_period_codec.Read(ref input);
-				if (!period_.HasValue || num6 != 0)
+				int? value = _single_period_codec.Read(ref input);
+				if (!period_.HasValue || value != 0)
 				{
-					Period = num6;
+					Period = value;
 				}
 				break;
 			}
 			case 498u:
 			{
-				int? num6 = _single_taxPeriod_codec.Read(ref input);
-				if (!taxPeriod_.HasValue || num6 != 0)
+				int? value = _single_taxPeriod_codec.Read(ref input);
+				if (!taxPeriod_.HasValue || value != 0)
 				{
-					TaxPeriod = num6;
+					TaxPeriod = value;
 				}
 				break;
 			}
 			case 506u:
 			{
-				int? num6 = _single_reportPeriod_codec.Read(ref input);
-				if (!reportPeriod_.HasValue || num6 != 0)
+				int? value = _single_reportPeriod_codec.Read(ref input);
+				if (!reportPeriod_.HasValue || value != 0)
 				{
-					ReportPeriod = num6;
+					ReportPeriod = value;
 				}
 				break;
 			}
 			case 514u:
 			{
-				string text = _single_module_codec.Read(ref input);
-				if (module_ == null || text != "")
+				string value = _single_module_codec.Read(ref input);
+				if (module_ == null || value != "")
 				{
-					Module = text;
+					Module = value;
 				}
 				break;
 			}
 			case 522u:
 			{
-				string text = _single_financialBatchId_codec.Read(ref input);
-				if (financialBatchId_ == null || text != "")
+				string value = _single_financialBatchId_codec.Read(ref input);
+				if (financialBatchId_ == null || value != "")
 				{
-					FinancialBatchId = text;
+					FinancialBatchId = value;
 				}
 				break;
 			}
 			case 530u:
 			{
-				long? num2 = _single_financialBatchNo_codec.Read(ref input);
-				if (!financialBatchNo_.HasValue || num2 != 0L)
+				long? value = _single_financialBatchNo_codec.Read(ref input);
+				if (!financialBatchNo_.HasValue || value != 0L)
 				{
-					FinancialBatchNo = num2;
+					FinancialBatchNo = value;
 				}
 				break;
 			}
 			case 538u:
 			{
-				string text = _single_exchangeOp_codec.Read(ref input);
-				if (exchangeOp_ == null || text != "")
+				string value = _single_exchangeOp_codec.Read(ref input);
+				if (exchangeOp_ == null || value != "")
 				{
-					ExchangeOp = text;
+					ExchangeOp = value;
 				}
 				break;
 			}
 			case 570u:
 			{
-				string text = _single_transactionTypeId_codec.Read(ref input);
-				if (transactionTypeId_ == null || text != "")
+				string value = _single_transactionTypeId_codec.Read(ref input);
+				if (transactionTypeId_ == null || value != "")
 				{
-					TransactionTypeId = text;
+					TransactionTypeId = value;
 				}
 				break;
 			}
 			case 610u:
 			{
-				string text = _single_referenceDocumentNumber_codec.Read(ref input);
-				if (referenceDocumentNumber_ == null || text != "")
+				string value = _single_referenceDocumentNumber_codec.Read(ref input);
+				if (referenceDocumentNumber_ == null || value != "")
 				{
-					ReferenceDocumentNumber = text;
+					ReferenceDocumentNumber = value;
 				}
 				break;
 			}
 			case 618u:
 			{
-				string text = _single_matchingNumber_codec.Read(ref input);
-				if (matchingNumber_ == null || text != "")
+				string value = _single_matchingNumber_codec.Read(ref input);
+				if (matchingNumber_ == null || value != "")
 				{
-					MatchingNumber = text;
+					MatchingNumber = value;
 				}
 				break;
 			}
 			case 650u:
 			{
-				string text = _single_transactionNumber_codec.Read(ref input);
-				if (transactionNumber_ == null || text != "")
+				string value = _single_transactionNumber_codec.Read(ref input);
+				if (transactionNumber_ == null || value != "")
 				{
-					TransactionNumber = text;
+					TransactionNumber = value;
 				}
 				break;
 			}
 			case 690u:
 			{
-				string text = _single_transactionExternalNumber_codec.Read(ref input);
-				if (transactionExternalNumber_ == null || text != "")
+				string value = _single_transactionExternalNumber_codec.Read(ref input);
+				if (transactionExternalNumber_ == null || value != "")
 				{
-					TransactionExternalNumber = text;
+					TransactionExternalNumber = value;
 				}
 				break;
 			}
 			case 706u:
 			{
-				string text = _single_partnerGroupId_codec.Read(ref input);
-				if (partnerGroupId_ == null || text != "")
+				string value = _single_partnerGroupId_codec.Read(ref input);
+				if (partnerGroupId_ == null || value != "")
 				{
-					PartnerGroupId = text;
+					PartnerGroupId = value;
 				}
 				break;
 			}
 			case 714u:
 			{
-				int? num6 = _single_transactionStatus_codec.Read(ref input);
-				if (!transactionStatus_.HasValue || num6 != 0)
+				int? value = _single_transactionStatus_codec.Read(ref input);
+				if (!transactionStatus_.HasValue || value != 0)
 				{
-					TransactionStatus = num6;
+					TransactionStatus = value;
 				}
 				break;
 			}
 			case 722u:
 			{
-				double? num4 = _single_divideExchangeRate_codec.Read(ref input);
+				double? value = _single_divideExchangeRate_codec.Read(ref input);
 				// DivideExchangeRate keeps an earlier non-zero rate when a later 0.0 arrives.
-				if (!divideExchangeRate_.HasValue || num4 != 0.0)
+				if (!divideExchangeRate_.HasValue || value != 0.0)
 				{
-					DivideExchangeRate = num4;
+					DivideExchangeRate = value;
 				}
 				break;
 			}
 			case 730u:
 			{
-				double? num4 = _single_totalAmountFc_codec.Read(ref input);
-				if (!totalAmountFc_.HasValue || num4 != 0.0)
+				double? value = _single_totalAmountFc_codec.Read(ref input);
+				if (!totalAmountFc_.HasValue || value != 0.0)
 				{
-					TotalAmountFc = num4;
+					TotalAmountFc = value;
 				}
 				break;
 			}
 			case 738u:
 			{
-				double? num4 = _single_totalTaxAmountFc_codec.Read(ref input);
-				if (!totalTaxAmountFc_.HasValue || num4 != 0.0)
+				double? value = _single_totalTaxAmountFc_codec.Read(ref input);
+				if (!totalTaxAmountFc_.HasValue || value != 0.0)
 				{
-					TotalTaxAmountFc = num4;
+					TotalTaxAmountFc = value;
 				}
 				break;
 			}
 			case 746u:
 			{
-				double? num4 = _single_totalDiscountAmountFc_codec.Read(ref input);
-				if (!totalDiscountAmountFc_.HasValue || num4 != 0.0)
+				double? value = _single_totalDiscountAmountFc_codec.Read(ref input);
+				if (!totalDiscountAmountFc_.HasValue || value != 0.0)
 				{
-					TotalDiscountAmountFc = num4;
+					TotalDiscountAmountFc = value;
 				}
 				break;
 			}
 			case 754u:
 			{
-				double? num4 = _single_adjustmentFc_codec.Read(ref input);
-				if (!adjustmentFc_.HasValue || num4 != 0.0)
+				double? value = _single_adjustmentFc_codec.Read(ref input);
+				if (!adjustmentFc_.HasValue || value != 0.0)
 				{
-					AdjustmentFc = num4;
+					AdjustmentFc = value;
 				}
 				break;
 			}
 			case 762u:
 			{
-				double? num4 = _single_adjustmentHc_codec.Read(ref input);
-				if (!adjustmentHc_.HasValue || num4 != 0.0)
+				double? value = _single_adjustmentHc_codec.Read(ref input);
+				if (!adjustmentHc_.HasValue || value != 0.0)
 				{
-					AdjustmentHc = num4;
+					AdjustmentHc = value;
 				}
 				break;
 			}
 			case 770u:
 			{
-				double? num4 = _single_totalAmountHc_codec.Read(ref input);
-				if (!totalAmountHc_.HasValue || num4 != 0.0)
+				double? value = _single_totalAmountHc_codec.Read(ref input);
+				if (!totalAmountHc_.HasValue || value != 0.0)
 				{
-					TotalAmountHc = num4;
+					TotalAmountHc = value;
 				}
 				break;
 			}
 			case 778u:
 			{
-				double? num4 = _single_totalTaxAmountHc_codec.Read(ref input);
-				if (!totalTaxAmountHc_.HasValue || num4 != 0.0)
+				double? value = _single_totalTaxAmountHc_codec.Read(ref input);
+				if (!totalTaxAmountHc_.HasValue || value != 0.0)
 				{
-					TotalTaxAmountHc = num4;
+					TotalTaxAmountHc = value;
 				}
 				break;
 			}
 			case 786u:
 			{
-				double? num4 = _single_totalDiscountAmountHc_codec.Read(ref input);
-				if (!totalDiscountAmountHc_.HasValue || num4 != 0.0)
+				double? value = _single_totalDiscountAmountHc_codec.Read(ref input);
+				if (!totalDiscountAmountHc_.HasValue || value != 0.0)
 				{
-					TotalDiscountAmountHc = num4;
+					TotalDiscountAmountHc = value;
 				}
 				break;
 			}
 			case 794u:
 			{
-				double? num4 = _single_currencyDiffAmount_codec.Read(ref input);
-				if (!currencyDiffAmount_.HasValue || num4 != 0.0)
+				double? value = _single_currencyDiffAmount_codec.Read(ref input);
+				if (!currencyDiffAmount_.HasValue || value != 0.0)
 				{
-					CurrencyDiffAmount = num4;
+					CurrencyDiffAmount = value;
 				}
 				break;
 			}
@@ -4600,10 +4600,10 @@ public sealed class TransactionEntryRes : IMessage<TransactionEntryRes>, IMessag
 				break;
 			case 810u:
 			{
-				string text = _single_createdBy_codec.Read(ref input);
-				if (createdBy_ == null || text != "")
+				string value = _single_createdBy_codec.Read(ref input);
+				if (createdBy_ == null || value != "")
 				{
-					CreatedBy = text;
+					CreatedBy = value;
 				}
 				break;
 			}
@@ -4625,12 +4625,12 @@ public sealed class TransactionEntryRes : IMessage<TransactionEntryRes>, IMessag
 				break;
 			case 1610u:
 			{
-				bool? flag = _single_isImported_codec.Read(ref input);
+				bool? value = _single_isImported_codec.Read(ref input);
 				// IsImported follows the bool rule: a later false never clears a true read
 				// earlier.
-				if (!isImported_.HasValue || flag != false)
+				if (!isImported_.HasValue || value != false)
 				{
-					IsImported = flag;
+					IsImported = value;
 				}
 				break;
 			}
