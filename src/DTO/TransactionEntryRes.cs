@@ -1956,12 +1956,9 @@ public sealed class TransactionEntryRes : IMessage<TransactionEntryRes>, IMessag
 		{
 			return false;
 		}
-		// Nullable values match only if both are unset or both are set to the same value.
-		// Comparing GetValueOrDefault alone would make null equal 0: for null against 0 the
-		// defaults agree, but HasValue is false against true, so the test fails.
-		long? num = BatchNo;
-		long? num2 = other.BatchNo;
-		if (!(num.GetValueOrDefault() == num2.GetValueOrDefault() && num.HasValue == num2.HasValue))
+		// Nullable values match only if both are unset or both are set to the same value. The
+		// lifted != compares presence as well as value, so null and 0 are unequal.
+		if (BatchNo != other.BatchNo)
 		{
 			return false;
 		}
@@ -2021,17 +2018,12 @@ public sealed class TransactionEntryRes : IMessage<TransactionEntryRes>, IMessag
 		{
 			return false;
 		}
-		// The bool temporaries are reused for later comparisons with their roles swapped. The test
-		// is symmetric, so the order does not change the result.
-		bool? flag = IsControlAccount;
-		bool? flag2 = other.IsControlAccount;
-		if (!(flag.GetValueOrDefault() == flag2.GetValueOrDefault() && flag.HasValue == flag2.HasValue))
+		// Nullable bools follow the same rule, so null, false and true are three different values.
+		if (IsControlAccount != other.IsControlAccount)
 		{
 			return false;
 		}
-		flag2 = IsIntegration;
-		flag = other.IsIntegration;
-		if (!(flag2.GetValueOrDefault() == flag.GetValueOrDefault() && flag2.HasValue == flag.HasValue))
+		if (IsIntegration != other.IsIntegration)
 		{
 			return false;
 		}
@@ -2105,21 +2097,15 @@ public sealed class TransactionEntryRes : IMessage<TransactionEntryRes>, IMessag
 			return false;
 		}
 		// Int fields use the same presence-and-value test as BatchNo: unset and 0 are unequal.
-		int? num3 = OverDueDays;
-		int? num4 = other.OverDueDays;
-		if (!(num3.GetValueOrDefault() == num4.GetValueOrDefault() && num3.HasValue == num4.HasValue))
+		if (OverDueDays != other.OverDueDays)
 		{
 			return false;
 		}
-		flag = IsDownPayment;
-		flag2 = other.IsDownPayment;
-		if (!(flag.GetValueOrDefault() == flag2.GetValueOrDefault() && flag.HasValue == flag2.HasValue))
+		if (IsDownPayment != other.IsDownPayment)
 		{
 			return false;
 		}
-		flag2 = IsReconciled;
-		flag = other.IsReconciled;
-		if (!(flag2.GetValueOrDefault() == flag.GetValueOrDefault() && flag2.HasValue == flag.HasValue))
+		if (IsReconciled != other.IsReconciled)
 		{
 			return false;
 		}
@@ -2129,9 +2115,7 @@ public sealed class TransactionEntryRes : IMessage<TransactionEntryRes>, IMessag
 		{
 			return false;
 		}
-		num4 = LineNo;
-		num3 = other.LineNo;
-		if (!(num4.GetValueOrDefault() == num3.GetValueOrDefault() && num4.HasValue == num3.HasValue))
+		if (LineNo != other.LineNo)
 		{
 			return false;
 		}
@@ -2179,21 +2163,15 @@ public sealed class TransactionEntryRes : IMessage<TransactionEntryRes>, IMessag
 		{
 			return false;
 		}
-		num3 = Period;
-		num4 = other.Period;
-		if (!(num3.GetValueOrDefault() == num4.GetValueOrDefault() && num3.HasValue == num4.HasValue))
+		if (Period != other.Period)
 		{
 			return false;
 		}
-		num4 = TaxPeriod;
-		num3 = other.TaxPeriod;
-		if (!(num4.GetValueOrDefault() == num3.GetValueOrDefault() && num4.HasValue == num3.HasValue))
+		if (TaxPeriod != other.TaxPeriod)
 		{
 			return false;
 		}
-		num3 = ReportPeriod;
-		num4 = other.ReportPeriod;
-		if (!(num3.GetValueOrDefault() == num4.GetValueOrDefault() && num3.HasValue == num4.HasValue))
+		if (ReportPeriod != other.ReportPeriod)
 		{
 			return false;
 		}
@@ -2205,10 +2183,7 @@ public sealed class TransactionEntryRes : IMessage<TransactionEntryRes>, IMessag
 		{
 			return false;
 		}
-		// The long temporaries from the BatchNo comparison are reused for FinancialBatchNo.
-		num2 = FinancialBatchNo;
-		num = other.FinancialBatchNo;
-		if (!(num2.GetValueOrDefault() == num.GetValueOrDefault() && num2.HasValue == num.HasValue))
+		if (FinancialBatchNo != other.FinancialBatchNo)
 		{
 			return false;
 		}
@@ -2240,9 +2215,7 @@ public sealed class TransactionEntryRes : IMessage<TransactionEntryRes>, IMessag
 		{
 			return false;
 		}
-		num4 = TransactionStatus;
-		num3 = other.TransactionStatus;
-		if (!(num4.GetValueOrDefault() == num3.GetValueOrDefault() && num4.HasValue == num3.HasValue))
+		if (TransactionStatus != other.TransactionStatus)
 		{
 			return false;
 		}
@@ -2306,9 +2279,7 @@ public sealed class TransactionEntryRes : IMessage<TransactionEntryRes>, IMessag
 		{
 			return false;
 		}
-		flag2 = IsImported;
-		flag = other.IsImported;
-		if (!(flag2.GetValueOrDefault() == flag.GetValueOrDefault() && flag2.HasValue == flag.HasValue))
+		if (IsImported != other.IsImported)
 		{
 			return false;
 		}
