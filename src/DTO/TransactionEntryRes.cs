@@ -761,11 +761,10 @@ public sealed class TransactionEntryRes : IMessage<TransactionEntryRes>, IMessag
 		totalTaxAmountHc_ = other.totalTaxAmountHc_;
 		totalDiscountAmountHc_ = other.totalDiscountAmountHc_;
 		currencyDiffAmount_ = other.currencyDiffAmount_;
-		// The object cast makes the null test a plain reference check.
-		meta_ = ((object)other.meta_ != null) ? other.meta_.Clone() : null;
+		meta_ = (other.meta_ != null) ? other.meta_.Clone() : null;
 		createdBy_ = other.createdBy_;
 		createdAt_ = ((other.createdAt_ != null) ? other.createdAt_.Clone() : null);
-		properties_ = ((object)other.properties_ != null) ? other.properties_.Clone() : null;
+		properties_ = (other.properties_ != null) ? other.properties_.Clone() : null;
 		isImported_ = other.isImported_;
 		// Unknown fields are cloned too, so the copy writes back exactly what was parsed,
 		// including tags that this class does not declare.
@@ -2606,7 +2605,7 @@ public sealed class TransactionEntryRes : IMessage<TransactionEntryRes>, IMessag
 		{
 			hash ^= pbc::ProtobufEqualityComparers.BitwiseNullableDoubleEqualityComparer.GetHashCode(CurrencyDiffAmount);
 		}
-		if ((object)meta_ != null)
+		if (meta_ != null)
 		{
 			// Value and Struct supply value-based hashes, so equal metadata or properties add the
 			// same value.
@@ -2620,7 +2619,7 @@ public sealed class TransactionEntryRes : IMessage<TransactionEntryRes>, IMessag
 		{
 			hash ^= CreatedAt.GetHashCode();
 		}
-		if ((object)properties_ != null)
+		if (properties_ != null)
 		{
 			hash ^= Properties.GetHashCode();
 		}
@@ -2983,7 +2982,7 @@ public sealed class TransactionEntryRes : IMessage<TransactionEntryRes>, IMessag
 		{
 			_single_currencyDiffAmount_codec.WriteTagAndValue(ref output, CurrencyDiffAmount);
 		}
-		if ((object)meta_ != null)
+		if (meta_ != null)
 		{
 			// Tag 802 for field 100: 802 - 768 = 34, plus the continuation bit 128, gives 162, and
 			// 802 >> 7 = 6.
@@ -3000,7 +2999,7 @@ public sealed class TransactionEntryRes : IMessage<TransactionEntryRes>, IMessag
 			output.WriteRawTag(186, 6);
 			output.WriteMessage(CreatedAt);
 		}
-		if ((object)properties_ != null)
+		if (properties_ != null)
 		{
 			// Tag 882 for field 110: 882 - 768 = 114, and 114 | 128 = 242, then 6.
 			output.WriteRawTag(242, 6);
@@ -3333,7 +3332,7 @@ public sealed class TransactionEntryRes : IMessage<TransactionEntryRes>, IMessag
 		{
 			size += _single_currencyDiffAmount_codec.CalculateSizeWithTag(CurrencyDiffAmount);
 		}
-		if ((object)meta_ != null)
+		if (meta_ != null)
 		{
 			// Meta, CreatedAt and Properties each add two tag bytes, matching the two-byte raw
 			// tags written in InternalWriteTo.
@@ -3347,7 +3346,7 @@ public sealed class TransactionEntryRes : IMessage<TransactionEntryRes>, IMessag
 		{
 			size += 2 + pb::CodedOutputStream.ComputeMessageSize(CreatedAt);
 		}
-		if ((object)properties_ != null)
+		if (properties_ != null)
 		{
 			size += 2 + pb::CodedOutputStream.ComputeMessageSize(Properties);
 		}
@@ -3808,9 +3807,9 @@ public sealed class TransactionEntryRes : IMessage<TransactionEntryRes>, IMessag
 		}
 		// Value's own MergeFrom decides how the source's kind combines with the current one. A
 		// fresh Value is created first so the merge has a target.
-		if ((object)other.meta_ != null)
+		if (other.meta_ != null)
 		{
-			if ((object)meta_ == null)
+			if (meta_ == null)
 			{
 				Meta = new Value();
 			}
@@ -3828,7 +3827,7 @@ public sealed class TransactionEntryRes : IMessage<TransactionEntryRes>, IMessag
 			}
 			CreatedAt.MergeFrom(other.CreatedAt);
 		}
-		if ((object)other.properties_ != null)
+		if (other.properties_ != null)
 		{
 			// Struct merging adds the source's keys to this map, and the source's value wins when
 			// a key exists on both sides.
@@ -4563,7 +4562,7 @@ public sealed class TransactionEntryRes : IMessage<TransactionEntryRes>, IMessag
 			}
 			case 802u:
 				// Repeated Meta entries are merged into one Value instead of replacing it.
-				if ((object)meta_ == null)
+				if (meta_ == null)
 				{
 					Meta = new Value();
 				}
@@ -4588,7 +4587,7 @@ public sealed class TransactionEntryRes : IMessage<TransactionEntryRes>, IMessag
 			case 882u:
 				// Repeated Properties entries merge their keys into the one Struct, with later
 				// values winning on shared keys.
-				if ((object)properties_ == null)
+				if (properties_ == null)
 				{
 					Properties = new Struct();
 				}
