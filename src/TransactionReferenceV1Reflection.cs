@@ -24,7 +24,7 @@ namespace App.Grpc.Protobuf.DrameTro.v1 {
       // A base64 text of the serialized file descriptor, split only to keep lines short. If an
       // edit leaves invalid base64 or an unparsable descriptor, the static constructor throws, and
       // every later use of this class fails with TypeInitializationException.
-      const string p = "CjRhcGkvc2FuZWRmaW5hbmNpYWwvdjEvdHJhbnNhY3Rpb24tcmVmZXJlbmNl" +
+      const string descriptorBase64 = "CjRhcGkvc2FuZWRmaW5hbmNpYWwvdjEvdHJhbnNhY3Rpb24tcmVmZXJlbmNl" +
         "LXYxLnByb3RvEhVhcGkuc2FuZWRmaW5hbmNpYWwudjEaOWFwaS9zYW5lZGZp" +
         "bmFuY2lhbC92MS90cmFuc2FjdGlvbi1yZWZlcmVuY2UtdjEtZHRvcy5wcm90" +
         "bxofYXBpL2NvbW1vbi92MS9jb21tb24tZHRvcy5wcm90bzLsCwoWVHJhbnNh" +
@@ -69,7 +69,7 @@ namespace App.Grpc.Protobuf.DrameTro.v1 {
       // property runs that class's static constructor first, so both are built before this one.
       // The three nulls say this file binds no generated message, enum or extension types to CLR
       // classes.
-      descriptor = pbr::FileDescriptor.FromGeneratedCode(global::System.Convert.FromBase64String(p), new pbr::FileDescriptor[] { global::App.Grpc.Protobuf.DrameTro.v1.DTO.TransactionReferenceV1DtosReflection.Descriptor, global::App.Grpc.Protobuf.Common.v1.DTO.CommonDtosReflection.Descriptor }, new pbr::GeneratedClrTypeInfo(null, null, null));
+      descriptor = pbr::FileDescriptor.FromGeneratedCode(global::System.Convert.FromBase64String(descriptorBase64), new pbr::FileDescriptor[] { global::App.Grpc.Protobuf.DrameTro.v1.DTO.TransactionReferenceV1DtosReflection.Descriptor, global::App.Grpc.Protobuf.Common.v1.DTO.CommonDtosReflection.Descriptor }, new pbr::GeneratedClrTypeInfo(null, null, null));
     }
     #endregion
   }

@@ -1,7 +1,7 @@
 #pragma warning disable 1591, 0612, 3021, 8981
 #region Designer generated code
 
-using g = global::Google.Protobuf;
+using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
