@@ -28,9 +28,9 @@ public class TransactionsTests
 
         // Id (field 1) and Properties (field 110) are written under their own field numbers.
         var input = new CodedInputStream(new TransactionRes { Id = "x", Properties = new Struct() }.ToByteArray());
-        Assert.Equal(WireFormat.MakeTag(1, WireFormat.WireType.LengthDelimited), input.ReadTag());
+        Assert.Equal(WireFormat.MakeTag(TransactionRes.IdFieldNumber, WireFormat.WireType.LengthDelimited), input.ReadTag());
         input.SkipLastField();
-        Assert.Equal(WireFormat.MakeTag(110, WireFormat.WireType.LengthDelimited), input.ReadTag());
+        Assert.Equal(WireFormat.MakeTag(TransactionRes.PropertiesFieldNumber, WireFormat.WireType.LengthDelimited), input.ReadTag());
     }
 
     [Fact]
