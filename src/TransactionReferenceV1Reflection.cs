@@ -6,7 +6,7 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace App.Grpc.Protobuf.DrameTro.v1 {
 
-  /// <summary>Holder for reflection information generated from api/drametro/v1/TransactionReference-v1.proto</summary>
+  /// <summary>Holder for reflection information generated from api/drametro/v1/transaction-reference-v1.proto</summary>
   public static partial class TransactionReferenceV1Reflection {
 
     #region Descriptor

@@ -7,10 +7,10 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace App.Grpc.Protobuf.DrameTro.v1 {
 
-  /// <summary>Holder for reflection information generated from drametro/v1/transaction-v1.proto</summary>
+  /// <summary>Holder for reflection information generated from api/drametro/v1/transaction-v1.proto</summary>
   public static class TransactionV1Reflection {
     #region Descriptor
-    /// <summary>File descriptor for drametro/v1/transaction-v1.proto</summary>
+    /// <summary>File descriptor for api/drametro/v1/transaction-v1.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       // This returns the same instance on every call. Once the type has initialized, it is never
       // null.

@@ -68,7 +68,7 @@ public sealed class TransactionEntryRes : IMessage<TransactionEntryRes>, IMessag
 	private pb::UnknownFieldSet _unknownFields;
 
 	/// <summary>
-	/// Field 1 is the only field without a wrapper. It is a plain proto3 string, so an absent value
+	/// Field 1 is the only scalar field without a wrapper. It is a plain proto3 string, so an absent value
 	/// and an empty value are the same thing.
 	/// </summary>
 	public const int IdFieldNumber = 1;

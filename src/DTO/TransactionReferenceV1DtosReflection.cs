@@ -13,7 +13,8 @@ namespace App.Grpc.Protobuf.DrameTro.v1.DTO {
     //! <summary>File descriptor for api/drametro/v1/transaction-reference-v1-dtos.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       // Never returns null once the class has initialized. Message types read their reflection
-      // data through this property, so the first access to any of them triggers the parse above.
+      // data through this property, so the first access to any of them triggers the parse in the
+      // static constructor below.
       get { return descriptor; }
     }
     /// <summary>

@@ -490,7 +490,7 @@ namespace App.Grpc.Protobuf.DrameTro.v1.DTO {
       if (other.properties_ != null) {
         if (properties_ == null) {
           // Properties is merged key by key, so keys that exist only here survive. For a key
-          // present in both, the nested value is merged rather than swapped.
+          // present in both, other's value replaces this one.
           Properties = new global::Google.Protobuf.WellKnownTypes.Struct();
         }
         Properties.MergeFrom(other.Properties);
