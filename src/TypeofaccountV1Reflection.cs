@@ -8,7 +8,7 @@ using scg = global::System.Collections.Generic;
 namespace App.Grpc.Protobuf.DrameTro.v1 {
 
   /// <summary>
-  /// Exposes the reflection descriptor of the schema that describes the account-type service and
+  /// Exposes the reflection descriptor of the schema that describes the type-of-account service and
   /// its methods.
   /// </summary>
   public static class TypeofaccountV1Reflection {
