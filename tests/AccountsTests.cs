@@ -12,7 +12,7 @@ public class AccountsTests
 
     static Struct Props() => new() { Fields = { ["source"] = Value.ForString("test") } };
 
-    // The service descriptor built with the part names the message in one of its methods.
+    // The service descriptor names the message in one of its methods.
     static void Serves(FileDescriptor service, MessageDescriptor message) =>
         Assert.Contains(service.Services.SelectMany(s => s.Methods), m => m.InputType == message || m.OutputType == message);
 
