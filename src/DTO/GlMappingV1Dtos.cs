@@ -63,13 +63,13 @@ namespace App.Grpc.Protobuf.DrameTro.v1.DTO {
       id_ = other.id_;
       // Strings are immutable, so sharing the reference is enough here. Meta and Properties are
       // mutable messages, so they are cloned so that the copy and the source do not share state.
-      name_ = other.name_ != null ? other.name_ : null;
-      reportType_ = other.reportType_ != null ? other.reportType_ : null;
-      level1_ = other.level1_ != null ? other.level1_ : null;
-      level1Name_ = other.level1Name_ != null ? other.level1Name_ : null;
-      level2_ = other.level2_ != null ? other.level2_ : null;
-      level2Name_ = other.level2Name_ != null ? other.level2Name_ : null;
-      accountId_ = other.accountId_ != null ? other.accountId_ : null;
+      name_ = other.name_;
+      reportType_ = other.reportType_;
+      level1_ = other.level1_;
+      level1Name_ = other.level1Name_;
+      level2_ = other.level2_;
+      level2Name_ = other.level2Name_;
+      accountId_ = other.accountId_;
       // A null Meta or Properties stays null in the copy, which keeps "absent" distinct from an
       // empty message.
       meta_ = other.meta_ != null ? other.meta_.Clone() : null;
