@@ -63,7 +63,7 @@ public sealed partial class SalesDashboardSalesCardDto : pb::IMessage<SalesDashb
     return new SalesDashboardSalesCardDto(this);
   }
 
-  /// <summary>Field number for the "act_hc" field.</summary>
+  /// <summary>Field number for the "actual_hc" field.</summary>
   public const int ActualHcFieldNumber = 1;
   private double actualHc_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -102,7 +102,7 @@ public sealed partial class SalesDashboardSalesCardDto : pb::IMessage<SalesDashb
     }
   }
 
-  /// <summary>Field number for the "var_hc" field.</summary>
+  /// <summary>Field number for the "variance_hc" field.</summary>
   public const int VarianceHcFieldNumber = 4;
   /// <summary>
   /// Tag 34 = (4 &lt;&lt; 3) | 2 and, below, 42 = (5 &lt;&lt; 3) | 2. These follow the same wrapper
@@ -118,7 +118,7 @@ public sealed partial class SalesDashboardSalesCardDto : pb::IMessage<SalesDashb
     }
   }
 
-  /// <summary>Field number for the "var_pct" field.</summary>
+  /// <summary>Field number for the "variance_pct" field.</summary>
   public const int VariancePctFieldNumber = 5;
   private static readonly pb::FieldCodec<double?> _single_variancePct_codec = pb::FieldCodec.ForStructWrapper<double>(42);
   private double? variancePct_;
